@@ -28,14 +28,15 @@ namespace DataAccess
         #region Constructor
 
         /// <summary>
-        /// Every instance sets AppConnectionURL on the shared settings object, which overwrites any
-        /// value the caller stored there. Because the URL is set here, the empty-URL checks in the
-        /// methods below only matter if other code clears it later.
+        /// Every instance sets AppConnectionURL on the shared settings object from the
+        /// DataAccess_VALROVOWebServices_Service1 setting, which overwrites any value the caller
+        /// stored there. When the setting is empty, the empty-URL checks in the methods below
+        /// return their defaults.
         /// </summary>
         public RemoteDataAccess(ApplicationSettings appConfig)
         {
             AppConfig = appConfig;
-            AppConfig.AppConnectionURL = "https://homeledger.example/VALROVOService.asmx";
+            AppConfig.AppConnectionURL = Properties.Settings.Default.DataAccess_VALROVOWebServices_Service1;
         }
 
         #endregion
@@ -126,6 +127,7 @@ namespace DataAccess
                 // add / update
                 if (Acct.EditOption == EditOption.Add || Acct.EditOption == EditOption.Update)
                 {
+                    Acct.UserID = UserID;
                     string inXml = Acct.GetSerialization();
 
                     RetVal = dorleRiaService.AddOrUpdateNewAccount(inXml, AppConfig.SecureKey);
@@ -651,6 +653,7 @@ namespace DataAccess
                         {
                             case AccountTypes.Checking:
                             case AccountTypes.Saving:
+                            case AccountTypes.CreditCard:
                             case AccountTypes.CD:
                                 // transactions
                                 GetTransactions(Acct.AccountID, Acct.AllRecordList, Acct.DepositList, Acct.WithdrawalList);
