@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CommonLibrary;
 using ApplicationObject;
 using DataAccess;
+using DataAccess.VALROVOWebServices;
 
 namespace CommonUI
 {

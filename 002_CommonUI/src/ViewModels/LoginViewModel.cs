@@ -2,6 +2,7 @@ using System.Windows.Input;
 using System.ComponentModel;
 using System;
 using NetworkConnection;
+using DataAccess.VALROVOWebServices;
 using ApplicationObject;
 using CommonLibrary;
 using CommonUI.Properties;
