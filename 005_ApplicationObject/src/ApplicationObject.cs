@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Net.Configuration;
 using System.Security.Principal;
 using CommonLibrary;
 using DataAccess;
@@ -37,6 +38,17 @@ namespace ApplicationObject
             AvailableUserCategory = new MyCategoires();
             AvailableUserDescription = new MyCategoires();
             ReceiptDefaultURL = ConfigurationManager.AppSettings["ReceiptDefaultURL"] ?? string.Empty;
+
+            // The mail account the program sends from is the configuration file's SMTP settings.
+            SmtpSection smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            if (smtp != null && smtp.From != null)
+            {
+                AppConfig.DefaultSMTPEmail.EmailAddress = smtp.From;
+                AppConfig.DefaultSMTPEmail.Host = smtp.Network.Host;
+                AppConfig.DefaultSMTPEmail.Port = smtp.Network.Port;
+                AppConfig.DefaultSMTPEmail.Password = smtp.Network.Password ?? string.Empty;
+                AppConfig.DefaultSMTPEmail.EnableSsl = smtp.Network.EnableSsl;
+            }
         }
 
         #endregion
