@@ -489,14 +489,12 @@ namespace BookAccounts
                 Logout();
             }
 
-            // Keeps the signed-in user, builds a new Accounts and downloads everything again.
+            // Keeps the ApplicationObject (the signed-in user, the service keys, the categories and
+            // descriptions), builds a new Accounts on it and downloads everything again.
             // clearUserControl is not called here, so cached views still point at the old data.
             if (SyncRegularData)
             {
-                UserInfo oUser = new UserInfo();
-                oUser = m_Accounts.AppObject.Users;
-                m_Accounts = new Accounts();
-                m_Accounts.AppObject.Users = oUser;
+                m_Accounts = new Accounts(m_Accounts.AppObject);
                 DownloadUserData(true);
                 SyncRegularData = false;
                 LoadNewView();

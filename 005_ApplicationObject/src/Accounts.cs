@@ -11,8 +11,17 @@ namespace ApplicationObject
         #region Constructor
 
         public Accounts()
+            : this(new ApplicationObject())
         {
-            AppObject = new ApplicationObject();
+        }
+
+        /// <summary>
+        /// Starts empty lists on an ApplicationObject that is kept, with its user, keys and
+        /// categories, as a sync does.
+        /// </summary>
+        public Accounts(ApplicationObject appObject)
+        {
+            AppObject = appObject;
             CheckingAccounts = new AccountList();
             SavingAccounts = new AccountList();
             CreditAccounts = new AccountList();
