@@ -1563,8 +1563,9 @@ namespace DataAccess
             {
                 GetTemplateInput inputParam = new GetTemplateInput();
                 // Admin users are flagged so the service can return templates beyond the user's
-                // own. No user ID is sent in this input.
+                // own, which the user's ID names.
                 inputParam.IsAdmin = (user.UserType == UserType.Admin) ? true : false;
+                inputParam.UserID = user.UserID;
                 inputParam.SecureKey = AppConfig.SecureKey;
 
                 string inXML = inputParam.GetSerialization();

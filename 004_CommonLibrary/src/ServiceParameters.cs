@@ -97,6 +97,7 @@ namespace CommonLibrary
     public class GetTemplateInput : SerializableObject
     {
         public bool IsAdmin { get; set; }
+        public int UserID { get; set; }
         public string SecureKey { get; set; }
     }
 

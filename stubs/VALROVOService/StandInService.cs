@@ -8,6 +8,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Xml;
 using System.Xml.Linq;
+using Microsoft.Extensions.Configuration;
 
 namespace VALROVOService
 {
@@ -65,12 +66,32 @@ namespace VALROVOService
         private int m_LastUserID;
         private int m_LastMessageID;
 
+        /// <summary>
+        /// The fields of a stored user that an update of the user leaves as they are.
+        /// </summary>
+        private static readonly string[] m_KeptUserFields = { "Email", "UserType", "ReferenceType", "LoginStatus" };
+
+        /// <summary>
+        /// The email of the user who signs up as Admin (--admin on the command line).
+        /// </summary>
+        private readonly string m_AdminEmail;
+
+        #endregion
+
+        #region Constructor
+
+        public StandInService(IConfiguration configuration)
+        {
+            m_AdminEmail = configuration["admin"] ?? string.Empty;
+        }
+
         #endregion
 
         #region Users
 
         /// <summary>
-        /// Stores the sent UserInfo as a Regular user with the next UserID, unless its email is taken.
+        /// Stores the sent UserInfo with the next UserID, unless its email is taken: an Admin when
+        /// it is the --admin email, else a Regular user.
         /// </summary>
         [OperationContract]
         public ReturnCodes CreateAccount(string inputParam)
@@ -81,7 +102,8 @@ namespace VALROVOService
                 return ReturnCodes.ACCOUNT_ALREADY_EXISTED;
             }
             Store.Set(user, "UserID", ++m_LastUserID);
-            Store.Set(user, "UserType", "Regular");
+            bool admin = string.Equals(Store.Value(user, "Email"), m_AdminEmail.Trim(), StringComparison.OrdinalIgnoreCase);
+            Store.Set(user, "UserType", admin ? "Admin" : "Regular");
             m_Store.List(Users).Add(user);
             return ReturnCodes.Success;
         }
@@ -165,7 +187,8 @@ namespace VALROVOService
         }
 
         /// <summary>
-        /// Replaces the stored user with the same UserID, keeping its password when none is sent.
+        /// Replaces the stored user with the same UserID, keeping its password when none is sent and
+        /// its email, type, reference type and login status always.
         /// </summary>
         private ReturnCodes ReplaceUser(XElement user)
         {
@@ -178,6 +201,14 @@ namespace VALROVOService
             if (Store.Value(user, "Password").Length == 0)
             {
                 Store.Set(user, "Password", Store.Value(users[index], "Password"));
+            }
+            foreach (string name in m_KeptUserFields)
+            {
+                XElement kept = Store.Child(users[index], name);
+                if (kept != null)
+                {
+                    Store.Set(user, name, kept.Value);
+                }
             }
             users[index] = user;
             return ReturnCodes.Success;
@@ -204,7 +235,7 @@ namespace VALROVOService
         [OperationContract]
         public ReturnCodes AddOrUpdateNewAccount(string xml, string Key)
         {
-            m_Store.Upsert(Accounts, XElement.Parse(xml), "AccountID");
+            m_Store.Upsert(Accounts, Store.Held(XElement.Parse(xml)), "AccountID");
             return ReturnCodes.Success;
         }
 
@@ -407,11 +438,12 @@ namespace VALROVOService
         }
 
         /// <summary>
-        /// Adds the sent item to the owner's list of the kind, or replaces the one with its ID.
+        /// Adds the sent item, without its edit marks, to the owner's list of the kind, or replaces
+        /// the one with its ID.
         /// </summary>
         private ReturnCodes SaveItem(string kind, object owner, string xml)
         {
-            m_Store.Upsert(Store.Key(kind, owner), XElement.Parse(xml));
+            m_Store.Upsert(Store.Key(kind, owner), Store.Held(XElement.Parse(xml)));
             return ReturnCodes.Success;
         }
 
@@ -477,13 +509,13 @@ namespace VALROVOService
         public ReturnCodes GetUserToDescription(ref string xml, int userID, string key) => GetWhole("Descriptions", userID, "MyCategory", out xml);
 
         /// <summary>
-        /// Stores the user's whole category list, less the items marked Delete.
+        /// Stores the user's whole category list, less the items marked Delete, without edit marks.
         /// </summary>
         private ReturnCodes SaveCategories(string kind, int userID, string xml)
         {
             XElement list = XElement.Parse(xml);
             list.Elements().Where(c => Store.Value(c, "MyEditOption") == "Delete").Remove();
-            return SaveWhole(kind, userID, Store.Write(list));
+            return SaveWhole(kind, userID, Store.Write(Store.Held(list)));
         }
 
         #endregion
@@ -593,10 +625,16 @@ namespace VALROVOService
             return template == null ? ReturnCodes.DATA_INVALID : ReturnCodes.Success;
         }
 
+        /// <summary>
+        /// Answers every template to an admin (IsAdmin), and to a user the ones saved with their UserID.
+        /// </summary>
         [OperationContract]
         public ReturnCodes GetUserTemplates(string sInput, ref string sOutput)
         {
-            sOutput = Store.Write(new XElement("GetTemplateOutput", Store.Copy("Tempates", m_Store.List(Templates))));
+            XElement input = XElement.Parse(sInput);
+            bool isAdmin = Store.Value(input, "IsAdmin") == "true";
+            IEnumerable<XElement> templates = m_Store.List(Templates).Where(t => isAdmin || Store.Value(t, "UserID") == Store.Value(input, "UserID"));
+            sOutput = Store.Write(new XElement("GetTemplateOutput", Store.Copy("Tempates", templates)));
             return ReturnCodes.Success;
         }
 

@@ -187,6 +187,19 @@ namespace VALROVOService
         }
 
         /// <summary>
+        /// Returns the element with every edit mark in it (EditOption, EditOptions, MyEditOption)
+        /// set to None: what is stored is no longer an addition or a change.
+        /// </summary>
+        public static XElement Held(XElement element)
+        {
+            foreach (XElement mark in element.DescendantsAndSelf().Where(e => e.Name.LocalName is "EditOption" or "EditOptions" or "MyEditOption"))
+            {
+                mark.Value = "None";
+            }
+            return element;
+        }
+
+        /// <summary>
         /// Returns the item's ID: its own text when it is named idName, else that child's text.
         /// </summary>
         private static string IdOf(XElement item, string idName)

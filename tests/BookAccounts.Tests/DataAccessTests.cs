@@ -79,6 +79,9 @@ namespace BookAccounts.Tests
 
                 Account loaded = Downloaded(app, type);
                 Assert.Empty(account.DeleteRecordIDs);
+                // The service answers with what it holds, without the marks the records were sent with.
+                Assert.Equal(EditOption.None, loaded.EditOption);
+                Assert.All(loaded.AllRecordList.Concat(loaded.HistoryDetailList), t => Assert.Equal(EditOption.None, t.EditOption));
                 Assert.Equal(2, loaded.AllRecordList.Count);
                 Assert.Equal(100, Assert.Single(loaded.DepositList).Amount);
                 Assert.Equal(-40, Assert.Single(loaded.WithdrawalList).Amount);
@@ -123,7 +126,9 @@ namespace BookAccounts.Tests
             app.RemoteDataAccess.SaveAppointments(calendar);
 
             Assert.Empty(bills.Bills.BillsDeletion);
-            Assert.Equal("Water", Assert.Single(Downloaded(app, AccountTypes.PaymentDue).Bills.UpComingBills).Payee);
+            Bill water = Assert.Single(Downloaded(app, AccountTypes.PaymentDue).Bills.UpComingBills);
+            Assert.Equal("Water", water.Payee);
+            Assert.Equal(EditOption.None, water.EditOption);
             Assert.Equal("Dentist", Assert.Single(Downloaded(app, AccountTypes.Appointment).Appointments).Text);
         }
 
