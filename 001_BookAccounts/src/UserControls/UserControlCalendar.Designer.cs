@@ -13,6 +13,12 @@ namespace BookAccounts.UserControls
             base.Dispose(disposing);
         }
 
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle timeStyle = new System.Windows.Forms.DataGridViewCellStyle();
@@ -131,6 +137,8 @@ namespace BookAccounts.UserControls
             this.plButtons.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private System.Windows.Forms.Panel plCalendar;
         private System.Windows.Forms.MonthCalendar monthCalendar1;

@@ -74,7 +74,7 @@ namespace BookAccounts.UserControls
 
         #endregion
 
-        #region Events
+        #region Event Handlers
 
         private void monthCalendar1_DateChanged(object sender, DateRangeEventArgs e)
         {

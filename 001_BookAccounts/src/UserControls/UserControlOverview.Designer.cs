@@ -13,6 +13,12 @@ namespace BookAccounts.UserControls
             base.Dispose(disposing);
         }
 
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle balanceStyle = new System.Windows.Forms.DataGridViewCellStyle();
@@ -191,6 +197,8 @@ namespace BookAccounts.UserControls
             this.plTotals.PerformLayout();
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPageBalances;

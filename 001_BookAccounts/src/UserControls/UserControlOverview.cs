@@ -96,7 +96,7 @@ namespace BookAccounts.UserControls
 
         #endregion
 
-        #region Events
+        #region Event Handlers
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {

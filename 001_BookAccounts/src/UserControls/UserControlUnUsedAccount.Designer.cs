@@ -13,6 +13,12 @@ namespace BookAccounts.UserControls
             base.Dispose(disposing);
         }
 
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle balanceStyle = new System.Windows.Forms.DataGridViewCellStyle();
@@ -136,6 +142,8 @@ namespace BookAccounts.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.dgTransactions)).EndInit();
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private System.Windows.Forms.DataGridView dgAccounts;
         private System.Windows.Forms.DataGridViewTextBoxColumn colGroup;

@@ -90,7 +90,7 @@ namespace BookAccounts.UserControls
 
         #endregion
 
-        #region Events
+        #region Event Handlers
 
         /// <summary>
         /// Shows the entries of the chosen account.

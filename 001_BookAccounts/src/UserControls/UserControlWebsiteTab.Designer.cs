@@ -13,6 +13,12 @@ namespace BookAccounts.UserControls
             base.Dispose(disposing);
         }
 
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -133,6 +139,8 @@ namespace BookAccounts.UserControls
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        #endregion
 
         private System.Windows.Forms.TextBox tbxRename;
         private BookAccounts.UserControls.DraggableTabControl tabControl1;

@@ -79,7 +79,7 @@ namespace BookAccounts.UserControls
 
         #endregion
 
-        #region Events
+        #region Event Handlers
 
         /// <summary>
         /// The list is refreshed whenever another tab is chosen, so that it shows the edits made

@@ -47,7 +47,7 @@ namespace BookAccounts.UserControls
 
         #endregion
 
-        #region Events
+        #region Event Handlers
 
         /// <summary>
         /// Copies the fields into the website and marks it Update, unless it is new (Add); the

@@ -7,8 +7,8 @@ namespace CommonUI.Views
 {
     /// <summary>
     /// The login and sign-up panel, bound to its LoginViewModel, beside the product information of
-    /// the model's software. A PasswordBox cannot be bound, so its text and LoginPassword are kept
-    /// equal here.
+    /// the model's software. A PasswordBox cannot be bound, so the login box and LoginPassword, and
+    /// the sign-up box and Password, are kept equal here.
     /// </summary>
     public partial class LoginView : UserControl
     {
@@ -32,20 +32,27 @@ namespace CommonUI.Views
 
         #endregion
 
-        #region Events
+        #region Event Handlers
 
         private void pbxLoginPassword_PasswordChanged(object sender, RoutedEventArgs e)
         {
             m_Model.LoginPassword = pbxLoginPassword.Password;
         }
 
+        private void pbxPassword_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            m_Model.Password = pbxPassword.Password;
+        }
+
         /// <summary>
-        /// Shows a LoginPassword the model sets itself (after sign-up) in the PasswordBox.
+        /// Shows a LoginPassword or Password the model sets itself (after sign-up) in its box.
         /// </summary>
         private void Model_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName == "LoginPassword" && pbxLoginPassword.Password != m_Model.LoginPassword)
                 pbxLoginPassword.Password = m_Model.LoginPassword;
+            else if (e.PropertyName == "Password" && pbxPassword.Password != m_Model.Password)
+                pbxPassword.Password = m_Model.Password;
         }
 
         #endregion
