@@ -213,7 +213,11 @@ namespace BookAccounts.Tests
                 {
                     Assert.True(stream != null, name);
                     XNamespace rdl = "http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition";
-                    Assert.Equal("BookAccounts_TransactionDetailList", XDocument.Load(stream).Descendants(rdl + "DataSet").Single().Attribute("Name").Value);
+                    XDocument report = XDocument.Load(stream);
+                    Assert.Equal("BookAccounts_TransactionDetailList", report.Descendants(rdl + "DataSet").Single().Attribute("Name").Value);
+                    Assert.Equal(rdl + "Report", report.Root.Name);
+                    foreach (string element in new[] { "Body", "Page", "Width" })
+                        Assert.True(report.Root.Element(rdl + element) != null, name + " has no " + element);
                 }
             }
         }
