@@ -121,11 +121,18 @@ namespace BookAccounts.Tests
             Assert.Equal("Please enter an amount.", Enter("btnAdd", "").Single());
             Assert.Empty(main.AllRecordList);
 
+            // The category editor opened from the combo, and closed, leaves no category chosen.
+            ComboBox categories = Find<ComboBox>("cbCategory");
+            using (new DialogWatcher())
+                categories.SelectedItem = "Edit Categories";
+            Assert.Equal("", categories.Text);
+
             Enter("btnAdd", "100");
             Enter("btnSubtract", "30.50");
             Assert.Equal(100m, main.DepositList.Single().Amount);
             Assert.Equal(-30.50m, main.WithdrawalList.Single().Amount);
             Assert.All(main.AllRecordList, t => Assert.Equal(EditOption.Add, t.EditOption));
+            Assert.All(main.AllRecordList, t => Assert.Equal("", t.Category));
             Assert.Equal(2, main.AllRecordList.Count);
             Assert.Equal(1, Find<DataGridView>("dgWithdrawal").RowCount);
             Assert.Equal(69.50m.ToString("C2"), Find<TextBox>("tbxBalance").Text);
@@ -203,6 +210,8 @@ namespace BookAccounts.Tests
         public void PostingAMonth_MovesItsEntriesIntoHistory_WithItsStatement()
         {
             Account main = Add(m_Accounts.CheckingAccounts, "Main", AccountTypes.Checking);
+            TransactionDetails december = new TransactionDetails { CreateDate = new DateTime(2011, 12, 5), Amount = 5 };
+            main.HistoryDetailList.Add(december);
             Show(AccountTypes.Checking);
             Find<DateTimePicker>("dtpDate").Value = new DateTime(2012, 1, 15);
             Enter("btnAdd", "100");
@@ -215,15 +224,20 @@ namespace BookAccounts.Tests
             months.SelectedIndex = 0;
             Find<Button>("btnPost").PerformClick();
 
-            TransactionDetails posted = main.HistoryDetailList.Single();
+            TransactionDetails posted = main.HistoryDetailList.Single(t => t != december);
             Assert.Equal(new object[] { 100m, EditOption.Update }, new object[] { posted.Amount, posted.EditOption });
             Assert.Equal(-20m, main.AllRecordList.Single().Amount);
             Assert.Empty(main.DepositList);
             Assert.Equal(posted.ID, main.DeleteRecordIDs.Single());
             StatementHistory statement = main.MonthlyStatmentHistoryList.Single();
-            Assert.Equal(new object[] { "Jan 2012", EditOption.Update, 100m }, new object[] { statement.Name, statement.EditOption, statement.Balance });
+            Assert.Equal(new object[] { "Jan 2012", EditOption.Update, 105m }, new object[] { statement.Name, statement.EditOption, statement.Balance });
             Assert.Equal(new[] { "Jan 2012" }, Find<ListBox>("lbStatements").Items.Cast<string>());
-            Assert.Equal(80m.ToString("C2"), Find<TextBox>("tbxBalance").Text);
+            Assert.Equal(85m.ToString("C2"), Find<TextBox>("tbxBalance").Text);
+
+            // Choosing the statement shows its date, its balance and the entries it posted.
+            Find<ListBox>("lbStatements").SelectedIndex = 0;
+            Assert.Equal(new DateTime(2012, 1, 31).ToShortDateString() + "   Balance " + 105m.ToString("C2"), Find<Label>("lblStatement").Text);
+            Assert.Equal(new[] { posted }, Find<DataGridView>("dgStatement").Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem));
         }
 
         [Fact]
@@ -251,6 +265,9 @@ namespace BookAccounts.Tests
             Assert.Empty(main.AllRecordList.Concat(main.WithdrawalList));
             Assert.Equal(payment.ID, card.DeleteRecordIDs.Single());
             Assert.Equal(payment.ID, main.DeleteRecordIDs.Single());
+
+            m_View.TabEnter();
+            Assert.Equal("New Credit Card", Tabs.SelectedTab.Text);
         }
     }
 }

@@ -81,11 +81,13 @@ namespace BookAccounts.Tests
             app.AppConfig.AppConnectionURL = m_Service.Url;
             app.Users = new UserInfo { UserID = 880000 + new Random().Next(10000), UserType = UserType.Regular };
             Account closed = NewAccount("Old checking", AccountTypes.Checking, 12.5m);
+            closed.HistoryDetailList.Add(new TransactionDetails(Guid.NewGuid(), DateTime.Today, "Pay", "", "", 0, 30m, EditOption.Update));
             Account open = NewAccount("Checking", AccountTypes.Checking);
             foreach (Account account in new[] { closed, open })
             {
                 app.RemoteDataAccess.SaveAccountsData(account, app.Users.UserID);
                 app.RemoteDataAccess.SaveTransactionDetials(account);
+                app.RemoteDataAccess.SaveHistory(account);
             }
             app.RemoteDataAccess.UpdateAccountMode(closed.AccountID, AccountMode.Inactive);
 
@@ -95,8 +97,12 @@ namespace BookAccounts.Tests
             {
                 DataGridViewRow row = Assert.Single(Find<DataGridView>(view, "dgAccounts").Rows.Cast<DataGridViewRow>());
                 Assert.Equal("Old checking", row.Cells[1].FormattedValue);
-                Assert.Equal(12.5m.ToString("C2"), row.Cells[2].FormattedValue);
-                Assert.Equal(1, Find<DataGridView>(view, "dgTransactions").RowCount);
+                Assert.Equal(42.5m.ToString("C2"), row.Cells[2].FormattedValue);
+                Assert.Equal(2, Find<DataGridView>(view, "dgTransactions").RowCount);
+
+                view.PrintAndPreview(false);
+                using (ReportViewer report = Application.OpenForms.OfType<ReportViewer>().Single())
+                    Assert.Equal(2, report.TransactionDetailListBindingSource.Count);
             }
         }
 
@@ -147,21 +153,22 @@ namespace BookAccounts.Tests
             Account deleted = NewAccount("Gone", AccountTypes.Checking, 500m);
             deleted.EditOption = EditOption.Delete;
             AccountList checking = new AccountList { NewAccount("Main", AccountTypes.Checking, 100m, -30m), NewAccount("Bills", AccountTypes.Checking, 50m), deleted };
+            checking[0].HistoryDetailList.Add(new TransactionDetails(Guid.NewGuid(), DateTime.Today.AddMonths(-1), "Pay", "", "", 0, 200m, EditOption.None));
             AccountList credit = new AccountList { NewAccount("Visa", AccountTypes.CreditCard, 40m) };
             UserControlOverview view = new UserControlOverview();
             view.Initialized(SystemIcons.Application, checking, new AccountList(), credit, new ApplicationObject.ApplicationObject(), "C2");
             using (Form form = Shown(view))
             {
                 Assert.Equal(new[] { "Main", "Bills", "Visa" }, Find<DataGridView>(view, "dgOverview").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
-                Assert.Equal(70m.ToString("C2"), Find<DataGridView>(view, "dgOverview").Rows[0].Cells[2].FormattedValue);
-                Assert.Equal(120m.ToString("C2"), Find<TextBox>(view, "tbxChecking").Text);
+                Assert.Equal(270m.ToString("C2"), Find<DataGridView>(view, "dgOverview").Rows[0].Cells[2].FormattedValue);
+                Assert.Equal(320m.ToString("C2"), Find<TextBox>(view, "tbxChecking").Text);
                 Assert.Equal(0m.ToString("C2"), Find<TextBox>(view, "tbxSavings").Text);
                 Assert.Equal(40m.ToString("C2"), Find<TextBox>(view, "tbxCreditCards").Text);
-                Assert.Equal(80m.ToString("C2"), Find<TextBox>(view, "tbxNetBalance").Text);
+                Assert.Equal(280m.ToString("C2"), Find<TextBox>(view, "tbxNetBalance").Text);
 
                 view.Reset("N2");
-                Assert.Equal(80m.ToString("N2"), Find<TextBox>(view, "tbxNetBalance").Text);
-                Assert.Equal(70m.ToString("N2"), Find<DataGridView>(view, "dgOverview").Rows[0].Cells[2].FormattedValue);
+                Assert.Equal(280m.ToString("N2"), Find<TextBox>(view, "tbxNetBalance").Text);
+                Assert.Equal(270m.ToString("N2"), Find<DataGridView>(view, "dgOverview").Rows[0].Cells[2].FormattedValue);
 
                 view.PrintAndPreview(false);
                 using (ReportViewer report = Application.OpenForms.OfType<ReportViewer>().Single())

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using CommonLibrary;
@@ -22,6 +23,16 @@ namespace BookAccounts.UserControls
         private ApplicationObject.ApplicationObject m_AppObject;
         private string m_CurrencyFormat;
         private SharedFunctions SharedFunction = new SharedFunctions();
+
+        /// <summary>
+        /// What a new account of each view is named after, as the main window's toolbar names
+        /// the view (the enum's names are not fixed: several members share a value).
+        /// </summary>
+        private static readonly Dictionary<AccountTypes, string> m_NewNames = new Dictionary<AccountTypes, string>
+        {
+            { AccountTypes.Checking, "Checking" }, { AccountTypes.Saving, "Savings" }, { AccountTypes.CreditCard, "Credit Card" },
+            { AccountTypes.Budget, "Budget" }, { AccountTypes.Bills, "Bill" }
+        };
 
         #endregion
 
@@ -65,7 +76,7 @@ namespace BookAccounts.UserControls
         {
             Account account = new Account();
             account.AccountType = m_AccountType;
-            account.AccountName = "New " + m_AccountType;
+            account.AccountName = "New " + m_NewNames[m_AccountType];
             account.EditOption = EditOption.Add;
             m_Accounts.Add(account);
             tabControl1.SelectedTab = AddTab(account);

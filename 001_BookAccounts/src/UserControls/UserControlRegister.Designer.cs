@@ -64,6 +64,8 @@ namespace BookAccounts.UserControls
             this.cbPostMonth = new System.Windows.Forms.ComboBox();
             this.btnPost = new System.Windows.Forms.Button();
             this.lbStatements = new System.Windows.Forms.ListBox();
+            this.lblStatement = new System.Windows.Forms.Label();
+            this.dgStatement = new System.Windows.Forms.DataGridView();
             this.bsDeposit = new System.Windows.Forms.BindingSource(this.components);
             this.bsWithdrawal = new System.Windows.Forms.BindingSource(this.components);
             this.bsAll = new System.Windows.Forms.BindingSource(this.components);
@@ -78,6 +80,7 @@ namespace BookAccounts.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.dgDeposit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgWithdrawal)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgViewLarge)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgStatement)).BeginInit();
             this.plTotal.SuspendLayout();
             this.plPost.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bsDeposit)).BeginInit();
@@ -109,6 +112,7 @@ namespace BookAccounts.UserControls
             // tpStatements
             // 
             this.tpStatements.Controls.Add(this.lbStatements);
+            this.tpStatements.Controls.Add(this.dgStatement);
             this.tpStatements.Controls.Add(this.plPost);
             this.tpStatements.Name = "tpStatements";
             this.tpStatements.Text = "Statements";
@@ -394,6 +398,7 @@ namespace BookAccounts.UserControls
             // 
             this.plPost.Controls.Add(this.cbPostMonth);
             this.plPost.Controls.Add(this.btnPost);
+            this.plPost.Controls.Add(this.lblStatement);
             this.plPost.Dock = System.Windows.Forms.DockStyle.Top;
             this.plPost.Name = "plPost";
             this.plPost.Size = new System.Drawing.Size(1000, 30);
@@ -417,6 +422,20 @@ namespace BookAccounts.UserControls
             // 
             this.lbStatements.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lbStatements.Name = "lbStatements";
+            this.lbStatements.SelectedIndexChanged += new System.EventHandler(this.lbStatements_SelectedIndexChanged);
+            // 
+            // lblStatement
+            // 
+            this.lblStatement.AutoSize = true;
+            this.lblStatement.Location = new System.Drawing.Point(240, 9);
+            this.lblStatement.Name = "lblStatement";
+            // 
+            // dgStatement
+            // 
+            this.dgStatement.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.dgStatement.Name = "dgStatement";
+            this.dgStatement.ReadOnly = true;
+            this.dgStatement.Size = new System.Drawing.Size(1000, 300);
             // 
             // bsDeposit
             // 
@@ -449,9 +468,11 @@ namespace BookAccounts.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.dgDeposit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgWithdrawal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgViewLarge)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgStatement)).EndInit();
             this.plTotal.ResumeLayout(false);
             this.plTotal.PerformLayout();
             this.plPost.ResumeLayout(false);
+            this.plPost.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bsDeposit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsWithdrawal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsAll)).EndInit();
@@ -502,6 +523,8 @@ namespace BookAccounts.UserControls
         private System.Windows.Forms.ComboBox cbPostMonth;
         private System.Windows.Forms.Button btnPost;
         private System.Windows.Forms.ListBox lbStatements;
+        private System.Windows.Forms.Label lblStatement;
+        private System.Windows.Forms.DataGridView dgStatement;
         private System.Windows.Forms.BindingSource bsDeposit;
         private System.Windows.Forms.BindingSource bsWithdrawal;
         private System.Windows.Forms.BindingSource bsAll;

@@ -11,7 +11,8 @@ namespace BookAccounts.UserControls
     /// <summary>
     /// The register of a checking, savings or credit-card account, which UserControlAccount and
     /// CreditCardUserControl share: the entry line, the entries split by sign into two grids or
-    /// shown in one, their totals, the monthly statements and the category spending tab.
+    /// shown in one, their totals, the monthly statements with their posted entries and the
+    /// category spending tab.
     /// </summary>
     public partial class UserControlRegister : UserControl
     {
@@ -38,7 +39,7 @@ namespace BookAccounts.UserControls
         public UserControlRegister()
         {
             InitializeComponent();
-            m_Grids = new DataGridView[] { dgDeposit, dgWithdrawal, dgViewLarge };
+            m_Grids = new DataGridView[] { dgDeposit, dgWithdrawal, dgViewLarge, dgStatement };
             m_ActiveGrid = dgDeposit;
             foreach (DataGridView dg in m_Grids)
                 SetUpGrid(dg);
@@ -105,7 +106,7 @@ namespace BookAccounts.UserControls
         /// <summary>
         /// Gives the grid the register's columns, bound to the entries' fields: 0 Cleared,
         /// 1 Description, 2 Category (the cells SharedFunctions' click rules read), 3 Date, 4 Check
-        /// No, 5 Tax and 6 Amount; and joins its events.
+        /// No, 5 Tax and 6 Amount; and joins its events, unless it is the read-only statement grid.
         /// </summary>
         private void SetUpGrid(DataGridView dg)
         {
@@ -120,6 +121,9 @@ namespace BookAccounts.UserControls
                 dg.Columns.Add(new DataGridViewTextBoxColumn { Name = fields[i], DataPropertyName = fields[i], HeaderText = headers[i] });
             dg.Columns[DateColumn].ValueType = typeof(DateTime);
             dg.Columns[DateColumn].DefaultCellStyle.Format = "d";
+            if (dg == dgStatement)
+                return;
+
             dg.Enter += Grid_Enter;
             dg.CellClick += Grid_CellClick;
             dg.CellDoubleClick += Grid_CellDoubleClick;
@@ -279,7 +283,8 @@ namespace BookAccounts.UserControls
 
         /// <summary>
         /// "Edit Categories" or "Edit Descriptions" opens the category editor, which saves what
-        /// it changes; the combos are filled again afterwards.
+        /// it changes; the combos are filled again afterwards, and the one that opened it is left
+        /// with no item chosen, so that the entry line does not take the editor's item.
         /// </summary>
         private void Combo_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -289,6 +294,7 @@ namespace BookAccounts.UserControls
                 using (FormEditCategory form = new FormEditCategory(m_Icon, m_AppObject, isCategory))
                     form.ShowDialog(this);
                 FillLists();
+                ((ComboBox)sender).Text = string.Empty;
             }
         }
 
@@ -367,6 +373,20 @@ namespace BookAccounts.UserControls
             statement.EditOption = EditOption.Update;
             m_Accounts.MonthlyStatmentHistoryList.Add(statement);
             ShowRegister();
+        }
+
+        /// <summary>
+        /// Shows the chosen statement's date and balance, and the entries its posting moved into
+        /// the history.
+        /// </summary>
+        private void lbStatements_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lbStatements.SelectedIndex < 0)
+                return;
+
+            StatementHistory statement = m_Accounts.MonthlyStatmentHistoryList[lbStatements.SelectedIndex];
+            lblStatement.Text = statement.StatementDate.ToShortDateString() + "   Balance " + statement.Balance.ToString(m_CurrencyFormat);
+            dgStatement.DataSource = m_Accounts.HistoryDetailList.FindAll(t => SharedFunction.GetPostName(t.CreateDate) == statement.Name);
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using CommonLibrary;
 
@@ -7,8 +9,8 @@ namespace BookAccounts.UserControls
 {
     /// <summary>
     /// "Account History": the checking, savings and credit-card accounts the user deactivated,
-    /// which the login download leaves out, each with its balance and, when chosen, its entries.
-    /// Read only.
+    /// which the login download leaves out, each with its balance and, when chosen, its entries
+    /// and posted entries. Read only.
     /// </summary>
     public partial class UserControlUnUsedAccount : UserControl
     {
@@ -23,8 +25,8 @@ namespace BookAccounts.UserControls
         private AccountList m_Accounts = new AccountList();
 
         /// <summary>
-        /// The entries of every deactivated account, each carrying its account's name; the
-        /// report's rows.
+        /// The entries and posted entries of every deactivated account, each carrying its
+        /// account's name; the report's rows.
         /// </summary>
         private TransactionDetailList m_AllEntries = new TransactionDetailList();
 
@@ -77,12 +79,13 @@ namespace BookAccounts.UserControls
             ViewHelper.AddBalanceRows(rows, accounts, group, AccountMode.Inactive);
             foreach (Account acct in accounts)
             {
-                foreach (TransactionDetails entry in acct.AllRecordList)
+                List<TransactionDetails> entries = acct.AllRecordList.Concat(acct.HistoryDetailList).ToList();
+                foreach (TransactionDetails entry in entries)
                 {
                     entry.AccountName = acct.AccountName;
                 }
 
-                m_AllEntries.AddRange(acct.AllRecordList);
+                m_AllEntries.AddRange(entries);
             }
 
             m_Accounts.AddRange(accounts);
@@ -93,12 +96,15 @@ namespace BookAccounts.UserControls
         #region Events
 
         /// <summary>
-        /// Shows the entries of the chosen account.
+        /// Shows the entries of the chosen account, its posted ones after them.
         /// </summary>
         private void dgAccounts_SelectionChanged(object sender, EventArgs e)
         {
             if (dgAccounts.CurrentRow != null)
-                dgTransactions.DataSource = m_Accounts[dgAccounts.CurrentRow.Index].AllRecordList;
+            {
+                Account acct = m_Accounts[dgAccounts.CurrentRow.Index];
+                dgTransactions.DataSource = acct.AllRecordList.Concat(acct.HistoryDetailList).ToList();
+            }
         }
 
         #endregion

@@ -14,7 +14,8 @@ namespace BookAccounts.UserControls
         /// <summary>
         /// Adds one row for each account of the list in this mode that is not marked Delete:
         /// Category holds the group, AccountName the account's name and Amount its balance, the
-        /// sum of its entries (what a card owes is positive). Returns the group's total.
+        /// sum of its entries and its posted ones (what a card owes is positive). Returns the
+        /// group's total.
         /// </summary>
         public static decimal AddBalanceRows(TransactionDetailList rows, AccountList accounts, string group, AccountMode mode)
         {
@@ -27,7 +28,7 @@ namespace BookAccounts.UserControls
                     row.Category = group;
                     row.AccountName = acct.AccountName;
                     row.AccountType = acct.AccountType;
-                    row.Amount = acct.AllRecordList.GetTotalDeposit(false);
+                    row.Amount = acct.AllRecordList.GetTotalDeposit(false) + acct.HistoryDetailList.GetTotalDeposit(false);
                     rows.Add(row);
                     total += row.Amount;
                 }
