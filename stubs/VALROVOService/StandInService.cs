@@ -80,6 +80,9 @@ namespace VALROVOService
 
         #region Constructor
 
+        /// <summary>
+        /// Reads the Admin's email from the configuration (the --admin argument).
+        /// </summary>
         public StandInService(IConfiguration configuration)
         {
             m_AdminEmail = configuration["admin"] ?? string.Empty;
