@@ -491,10 +491,11 @@ namespace BookAccounts
 
             // Keeps the ApplicationObject (the signed-in user, the service keys, the categories and
             // descriptions), builds a new Accounts on it and downloads everything again.
-            // clearUserControl is not called here, so cached views still point at the old data.
+            // The cached views are dropped with the old lists, so the reload shows the new data.
             if (SyncRegularData)
             {
                 m_Accounts = new Accounts(m_Accounts.AppObject);
+                clearUserControl();
                 DownloadUserData(true);
                 SyncRegularData = false;
                 LoadNewView();
