@@ -1362,11 +1362,12 @@ namespace DataAccess
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                dorleRiaService.SaveAndUpdateUserCategory(xml, userID, AppConfig.SecureKey);
+                returnCode = dorleRiaService.SaveAndUpdateUserCategory(xml, userID, AppConfig.SecureKey);
 
+                // Only a stored list loses its edit marks, so a failed save is sent again.
                 foreach (MyCategory myCategory in oCats)
                 {
-                    if (myCategory.MyEditOption == EditOption.Add || myCategory.MyEditOption == EditOption.Update)
+                    if (returnCode == ReturnCodes.Success && (myCategory.MyEditOption == EditOption.Add || myCategory.MyEditOption == EditOption.Update))
                         myCategory.MyEditOption = EditOption.Processed;
                 }
             }
@@ -1409,11 +1410,12 @@ namespace DataAccess
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                dorleRiaService.SaveAndUpdateUserToDescription(xml, userID, AppConfig.SecureKey);
+                returnCode = dorleRiaService.SaveAndUpdateUserToDescription(xml, userID, AppConfig.SecureKey);
 
+                // Only a stored list loses its edit marks, so a failed save is sent again.
                 foreach (MyCategory myCategory in oCats)
                 {
-                    if (myCategory.MyEditOption == EditOption.Add || myCategory.MyEditOption == EditOption.Update)
+                    if (returnCode == ReturnCodes.Success && (myCategory.MyEditOption == EditOption.Add || myCategory.MyEditOption == EditOption.Update))
                         myCategory.MyEditOption = EditOption.Processed;
                 }
             }

@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms.Calendar;
 using CommonLibrary;
 using DataAccess.VALROVOWebServices;
@@ -148,6 +151,49 @@ namespace BookAccounts.Tests
             Assert.Equal("Food", Assert.Single(app.RemoteDataAccess.GetUserCategory(app.Users.UserID)).Name);
             Assert.Equal("Lunch", Assert.Single(app.RemoteDataAccess.GetUserToDescription(app.Users.UserID)).Name);
             Assert.Empty(SignedIn().RemoteDataAccess.GetWebSite(app.Users.UserID + 1));
+        }
+
+        [Fact]
+        public void ACategoryOrDescriptionSaveTheServiceRejectsKeepsItsEditMarks()
+        {
+            ApplicationObject.ApplicationObject app = new ApplicationObject.ApplicationObject();
+            MyCategoires categories = new MyCategoires { new MyCategory("Food", EditOption.Add) };
+            MyCategoires descriptions = new MyCategoires { new MyCategory("Lunch", EditOption.Update) };
+            using (HttpListener service = Rejecting(app))
+            {
+                Assert.Equal(ReturnCodes.DatabaseError, app.RemoteDataAccess.SaveAndUpdateUserCategory(categories, 1));
+                Assert.Equal(ReturnCodes.DatabaseError, app.RemoteDataAccess.SaveAndUpdateUserToDescription(descriptions, 1));
+            }
+
+            Assert.Equal(EditOption.Add, Assert.Single(categories).MyEditOption);
+            Assert.Equal(EditOption.Update, Assert.Single(descriptions).MyEditOption);
+        }
+
+        /// <summary>
+        /// Points the ApplicationObject at a service on a free loopback port that answers every
+        /// call with DatabaseError.
+        /// </summary>
+        private static HttpListener Rejecting(ApplicationObject.ApplicationObject app)
+        {
+            string url = "http://127.0.0.1:" + ServiceFixture.FreePort() + "/";
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            app.AppConfig.AppConnectionURL = url + "VALROVOService.asmx";
+            Task.Run(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext call = listener.GetContext();
+                    string operation = call.Request.Headers["SOAPAction"].Trim('"').Split('/').Last();
+                    byte[] answer = Encoding.UTF8.GetBytes("<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><" + operation
+                        + "Response xmlns=\"http://dorleria.com/\"><" + operation + "Result>DatabaseError</" + operation + "Result></" + operation + "Response></soap:Body></soap:Envelope>");
+                    call.Response.ContentType = "text/xml; charset=utf-8";
+                    call.Response.OutputStream.Write(answer, 0, answer.Length);
+                    call.Response.Close();
+                }
+            });
+            return listener;
         }
 
         [Fact]
