@@ -73,6 +73,7 @@ namespace CommonUI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Downloading Data";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormProgressBar_FormClosing);
             this.Load += new System.EventHandler(this.ProgressBar_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -429,20 +429,24 @@ namespace CommonUI
         }
 
         /// <summary>
-        /// Runs on the UI thread once DoWork returns or stops at a cancellation check.
+        /// Runs on the UI thread once DoWork returns, stops at a cancellation check or throws.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender,RunWorkerCompletedEventArgs e)
         {
-            // On cancel the form was already closed by btnCancel_Click, so only the warning is
-            // shown here.
+            // A cancelled or failed download is told before the dialog closes, since the caller
+            // goes on with the lists as they are.
             if (e.Cancelled)
             {
                 MessageBox.Show("You've cancelled the download process, some informations might be missing!", 
                                 "Cancel Downloads", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
+            }
+            else if (e.Error != null)
+            {
+                MessageBox.Show("There was a problem downloading your data (" + e.Error.Message + "), some informations might be missing!",
+                                "Downloads", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            // Closes the dialog itself once every step has run.
+            // Closes the dialog itself once the worker has ended.
             this.Close();
         }
 
@@ -455,10 +459,24 @@ namespace CommonUI
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // CancelAsync only sets a flag. The form closes at once, while the worker keeps
-            // running until its next check between steps.
+            // CancelAsync only sets a flag. The worker stops at its next check between steps,
+            // and the close waits for it (see FormProgressBar_FormClosing).
             backgroundWorker1.CancelAsync();
             this.Close();
+        }
+
+        /// <summary>
+        /// While the worker runs, a close (Cancel or the close box) only asks it to stop;
+        /// RunWorkerCompleted closes the form once it has, so the caller never reads lists that
+        /// are still being filled.
+        /// </summary>
+        private void FormProgressBar_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (backgroundWorker1.IsBusy)
+            {
+                backgroundWorker1.CancelAsync();
+                e.Cancel = true;
+            }
         }
     }
 }

@@ -202,6 +202,39 @@ namespace BookAccounts.Tests
         }
 
         [Fact]
+        public void ProgressBarTellsOfAFailedStepOrACancelBeforeItCloses()
+        {
+            Accounts accounts = new Accounts();
+            accounts.AppObject.AppConfig.AppConnectionURL = m_Service.Url + "x";
+            using (FormProgressBar form = new FormProgressBar())
+            using (DialogWatcher dialogs = new DialogWatcher(onDialog: f => !(f is FormProgressBar)))
+            {
+                form.Initialize(null, accounts, false, SoftwareTypes.BookAccounts);
+                form.ShowDialog();
+                Assert.Contains("some informations might be missing", Assert.Single(dialogs.Texts));
+            }
+
+            accounts.AppObject.AppConfig.AppConnectionURL = m_Service.Url;
+            bool cancelled = false;
+            Func<Form, bool> cancel = f =>
+            {
+                if (f is FormProgressBar && !cancelled)
+                {
+                    cancelled = true;
+                    ((Button)f.Controls.Find("btnCancel", true)[0]).PerformClick();
+                }
+                return !(f is FormProgressBar);
+            };
+            using (FormProgressBar form = new FormProgressBar())
+            using (DialogWatcher dialogs = new DialogWatcher(onDialog: cancel))
+            {
+                form.Initialize(null, accounts, false, SoftwareTypes.BookAccounts);
+                form.ShowDialog();
+                Assert.Contains("You've cancelled", Assert.Single(dialogs.Texts));
+            }
+        }
+
+        [Fact]
         public void ActivationIsRefusedByTheLicenceServiceAndEmptyFieldsShowTheirMessage()
         {
             ApplicationObject.ApplicationObject app = NewApp();
