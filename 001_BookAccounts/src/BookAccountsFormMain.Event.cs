@@ -389,8 +389,8 @@ namespace BookAccounts
             System.ComponentModel.DoWorkEventArgs e)
         {
             int worker = (int)e.Argument;
-            // Without a network nothing is saved. m_ClosingForm is cleared, so a pending exit does
-            // not close the form.
+            // Without a network nothing is saved, and the run is marked cancelled, so
+            // RunWorkerCompleted drops what waited on the save.
             if (NetworkStatus.IsAvailable)
             {
                 for (int i = 0; i <= 10; i++)
@@ -459,7 +459,7 @@ namespace BookAccounts
             else
             {
                 MessageBox.Show("You are not connect to the internet, please check your internet connection.", "Internet Connection", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                m_ClosingForm = false;
+                e.Cancel = true;
             }
         }
 
@@ -470,8 +470,8 @@ namespace BookAccounts
         }
 
         /// <summary>
-        /// Runs on the UI thread after DoWork ends, whether or not the save happened, and applies
-        /// the follow-up action that was requested.
+        /// Runs on the UI thread after DoWork ends, and applies the follow-up action that was
+        /// requested once the save has happened.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted
             (object sender,
@@ -483,6 +483,18 @@ namespace BookAccounts
             // Clearing the flag here lets the next Save click start a new run.
             m_IsSave = false;
             toolStripProgressBar1.Visible = false;
+
+            // A save that threw, or found no network, drops the logout, sync, exit or update that
+            // waited on it, so no unsaved change is discarded.
+            if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null)
+                    MessageBox.Show("Your data could not be saved: " + e.Error.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                SaveBeforeLogOut = false;
+                SyncRegularData = false;
+                m_ClosingForm = false;
+                m_SaveUpdateSoftware = false;
+            }
 
             if (SaveBeforeLogOut)
             {
@@ -640,7 +652,10 @@ namespace BookAccounts
             if (!m_LoginXClick)
             {
                 DialogResult diaResult;
-                if (!m_ClosingForm && m_Accounts != null && m_Accounts.AppObject.Users.UserType != UserType.Guest)
+                // A close while the exit save still runs waits for it.
+                if (m_ClosingForm && m_IsSave)
+                    e.Cancel = true;
+                else if (!m_ClosingForm && m_Accounts != null && m_Accounts.AppObject.Users.UserType != UserType.Guest)
                 {
                     diaResult = MessageBox.Show("Would you like to save before exit?", "Exit", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
 
@@ -651,9 +666,9 @@ namespace BookAccounts
                     {
                         m_ClosingForm = true;
                         e.Cancel = true;
-                        this.Cursor = Cursors.WaitCursor;
-                        toolStripProgressBar1.Visible = true;
-                        backgroundWorker1.RunWorkerAsync(100);
+                        // A save that is already running is not started again; it closes the
+                        // form when it completes.
+                        btnSave_Click(sender, e);
                     }
                 }
                 else if (m_Accounts != null && m_Accounts.AppObject.Users.UserType == UserType.Guest)
@@ -666,9 +681,9 @@ namespace BookAccounts
                 }
             }
 
-            // Runs on every pass through FormClosing while set, including a close the user
-            // cancels.
-            if (m_SaveUpdateSoftware)
+            // Runs when the close goes ahead after a save-and-update; a failed save clears the
+            // flag.
+            if (m_SaveUpdateSoftware && !e.Cancel)
             {
                 m_Accounts.AppObject.updateSoftware();
             }
@@ -701,9 +716,7 @@ namespace BookAccounts
                     {
                         m_SaveUpdateSoftware = true;
                         m_ClosingForm = true;
-                        this.Cursor = Cursors.WaitCursor;
-                        toolStripProgressBar1.Visible = true;
-                        backgroundWorker1.RunWorkerAsync(100);
+                        btnSave_Click(sender, e);
                     }
                     else
                     {

@@ -582,7 +582,7 @@ namespace BookAccounts
             this.saveToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
             this.saveToolStripMenuItem.Size = new System.Drawing.Size(141, 22);
             this.saveToolStripMenuItem.Text = "Save";
-            this.saveToolStripMenuItem.Click += new System.EventHandler(this.ToolStripSaving_Click);
+            this.saveToolStripMenuItem.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // HelpToolStripMenuItem
             // 
