@@ -19,6 +19,14 @@ namespace BookAccounts
         /// </summary>
         private void clearUserControl()
         {
+            // The dropped views and hosts are disposed, so their window handles go with them.
+            foreach (Control oControl in new Control[] { m_CheckingControl, m_CreditCardControl, m_SavingControl, m_BudgetControl, m_BillControl,
+                m_CalendarControl, m_AccountHistoryControl, m_OverviewControl, m_WebsiteControl, elemHostSearchReceipt, elemHostLogin })
+            {
+                if (oControl != null)
+                    oControl.Dispose();
+            }
+
             m_CheckingControl = null;
             m_CreditCardControl = null;
             m_SavingControl = null;

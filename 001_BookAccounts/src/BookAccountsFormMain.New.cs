@@ -157,7 +157,8 @@ namespace BookAccounts
             #region New Variable
             m_IsSave = false;
             m_SaveUpdateSoftware = false;
-            // A handler is added on each call, so repeated logouts subscribe it again.
+            // The handler is taken off first, so repeated logouts keep one subscription.
+            NetworkStatus.AvailabilityChanged -= new NetworkStatusChangedHandler(IsNetworkAvailable);
             NetworkStatus.AvailabilityChanged += new NetworkStatusChangedHandler(IsNetworkAvailable);
             #endregion
 
