@@ -40,6 +40,11 @@ namespace BookAccounts.WPF
         private int m_iDisplayProgressIndex = 3;
         private List<TransactionDetails> m_Transactions;
         private List<TransactionDetails> m_OreginalTransactions;
+        /// <summary>
+        /// A search or filter asked for while the worker was running; RunWorkerCompleted runs it
+        /// once the worker has stopped.
+        /// </summary>
+        private Action m_PendingSearch;
         #endregion
         #region "Constructor"
         public SearchReceiptControl()
@@ -97,6 +102,14 @@ namespace BookAccounts.WPF
         #region "Search by date range"
         private void btnSearch_Click(object sender, System.Windows.RoutedEventArgs e)
         {
+            // A run still building receipts is stopped first, so its loop never reads the fields
+            // that this search replaces.
+            if (m_oWork.IsBusy)
+            {
+                m_PendingSearch = () => btnSearch_Click(sender, e);
+                m_oWork.CancelAsync();
+                return;
+            }
             if (!string.IsNullOrEmpty(dtPickerStartDate.Text) && !string.IsNullOrEmpty(dtPickerEndDate.Text))
             {
                 m_ReceiptCount = 0;
@@ -120,8 +133,6 @@ namespace BookAccounts.WPF
                     m_iDisplayProgressIndex = 3;
                 }
                 this.wrapPanel1.Children.Clear();
-                // If a run is still in progress, no new run starts. The panel has already been
-                // cleared, and the running loop keeps using the updated fields.
                 if (!m_oWork.IsBusy)
                 {
                     m_oWork.RunWorkerAsync();
@@ -189,9 +200,10 @@ namespace BookAccounts.WPF
                         System.Threading.Thread.Sleep(100);
 
 
-                        // Progress rises by 10 every (m_iDisplayProgressIndex + 1) loop steps.
-                        // With a full page and an index of 3, that is 10% for each fourth item.
-                        if (progressIndex == m_iDisplayProgressIndex)
+                        // Progress rises by 10 at the first receipt once (m_iDisplayProgressIndex
+                        // + 1) loop steps have passed. With a full page and an index of 3, that
+                        // is 10% for each fourth item.
+                        if (progressIndex >= m_iDisplayProgressIndex)
                         {
                             m_oWork.ReportProgress(iProgress * 10);
                             iProgress++;
@@ -211,6 +223,10 @@ namespace BookAccounts.WPF
             }
             catch
             {
+                // The transaction that failed is passed over, so Load More goes on with the next
+                // one, and RunWorkerCompleted tells of the error.
+                m_ReceiptCount += 1;
+                throw;
             }
         }
 
@@ -226,11 +242,28 @@ namespace BookAccounts.WPF
             {
                 btnLoadMore.Visibility = System.Windows.Visibility.Hidden;
             }
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Receipts", MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            // A search or filter asked for during the run starts now.
+            if (m_PendingSearch != null)
+            {
+                Action oSearch = m_PendingSearch;
+                m_PendingSearch = null;
+                oSearch();
+            }
         }
         #endregion
         #region "Filter"
         private void btnFilter_Click(object sender, System.Windows.RoutedEventArgs e)
         {
+            if (m_oWork.IsBusy)
+            {
+                m_PendingSearch = () => btnFilter_Click(sender, e);
+                m_oWork.CancelAsync();
+                return;
+            }
             if (m_OreginalTransactions.Count > 0)
             {
                 progressBar1.Visibility = System.Windows.Visibility.Visible;
