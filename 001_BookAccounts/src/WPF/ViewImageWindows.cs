@@ -76,6 +76,8 @@ namespace BookAccounts.WPF
                     ms.Write(bytebuffer, 0, bytesRead);
                     bytesRead = br.Read(bytebuffer, 0, bytesToRead);
                 }
+                // Closing the response closes its stream and frees the connection.
+                response.Close();
 
                 image = new BitmapImage();
                 image.BeginInit();
@@ -125,8 +127,15 @@ namespace BookAccounts.WPF
                 using (var webClient = new System.Net.WebClient())
                 {
                     // Saves whatever bytes the server returns for URL, with no conversion, even
-                    // though the filter names JPEG.
-                    webClient.DownloadFile(URL, dlg.FileName);
+                    // though the filter names JPEG. A failed download or write is told, not thrown.
+                    try
+                    {
+                        webClient.DownloadFile(URL, dlg.FileName);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Save an Image File", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }
                 }
             }
 
