@@ -466,7 +466,7 @@ namespace BookAccounts
                         gID = (Guid)Accts.AllRecordList[i].ID;
 
                         //It still need to remove record in deposit and withdrawal list in order to calcualte the total
-                        if (Accts.AllRecordList[i].Amount > 0)
+                        if (Accts.AllRecordList[i].Amount >= 0)
                         {
                             Accts.DepositList.Remove(gID);
                             Accts.DeleteRecordIDs.Add(gID);
