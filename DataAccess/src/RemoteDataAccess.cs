@@ -119,7 +119,7 @@ namespace DataAccess
             if (!string.IsNullOrEmpty(AppConfig.AppConnectionURL))
             {
                 if (Acct.EditOption == EditOption.None)
-                    return RetVal = ReturnCodes.AccountNotUpdated;
+                    return ReturnCodes.AccountNotUpdated;
 
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
@@ -551,7 +551,7 @@ namespace DataAccess
         /// <summary>
         /// The whole payment list is sent; nothing is marked afterwards.
         /// </summary>
-        public ReturnCodes SaveAndUpdateAdditionalPayment(Guid AccountID, AdditionalPayments addtionalPayments)
+        public ReturnCodes SaveAndUpdateAdditionalPayment(Guid AccountID, AdditionalPayments additionalPayments)
         {
             ReturnCodes returnCode = ReturnCodes.DatabaseError;
 
@@ -560,7 +560,7 @@ namespace DataAccess
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                string xml = addtionalPayments.GetSerialization();
+                string xml = additionalPayments.GetSerialization();
 
                 returnCode = dorleRiaService.SaveAndUpdateAdditionalPayment(xml, AccountID, AppConfig.SecureKey);
             }
@@ -590,7 +590,7 @@ namespace DataAccess
         /// </summary>
         public WebSites GetWebSite(int UserID)
         {
-            WebSites APPINGWebSites = new WebSites();
+            WebSites webSites = new WebSites();
 
             ReturnCodes returnCode = ReturnCodes.DatabaseError;
 
@@ -605,11 +605,11 @@ namespace DataAccess
 
                 if (returnCode == ReturnCodes.Success)
                 {
-                    APPINGWebSites.LoadSerialization(webSitesInString);
+                    webSites.LoadSerialization(webSitesInString);
                 }
             }
 
-            return APPINGWebSites;
+            return webSites;
         }
 
         /// <summary>
@@ -625,9 +625,6 @@ namespace DataAccess
             if (user.UserType == UserType.Support)
                 return Accts;
 
-            int iType = (int)type;
-            int iMode = (int)mode;
-
             ReturnCodes RetVal = ReturnCodes.DatabaseError;
 
             if (!string.IsNullOrEmpty(AppConfig.AppConnectionURL))
@@ -637,7 +634,7 @@ namespace DataAccess
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                RetVal = dorleRiaService.GetAccountData(ref outXml, user.UserID, iMode, iType, AppConfig.SecureKey);
+                RetVal = dorleRiaService.GetAccountData(ref outXml, user.UserID, (int)mode, (int)type, AppConfig.SecureKey);
                 if (RetVal == ReturnCodes.Success)
                 {
                     Accts.LoadSerialization(outXml);
@@ -879,9 +876,9 @@ namespace DataAccess
         /// <summary>
         /// Get Budgets for account.
         /// </summary>
-        /// <param name="BudgetID">To budget.</param>
+        /// <param name="AccountID">From account.</param>
         /// <returns></returns>
-        private HashSet<Guid> GetBudgetToAccount(Guid BudgetID)
+        private HashSet<Guid> GetBudgetToAccount(Guid AccountID)
         {
             HashSet<Guid> BudgetIDList = new HashSet<Guid>();
 
@@ -894,7 +891,7 @@ namespace DataAccess
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                RetVal = dorleRiaService.GetBudgetToAccount(ref outXml, BudgetID, AppConfig.SecureKey);
+                RetVal = dorleRiaService.GetBudgetToAccount(ref outXml, AccountID, AppConfig.SecureKey);
                 if (RetVal == ReturnCodes.Success)
                 {
                     XmlDocument Doc = new XmlDocument();
@@ -922,7 +919,7 @@ namespace DataAccess
         /// Get Transactions.
         /// </summary>
         /// <param name="AccountID">To account.</param>
-        /// <param name="AllList">Al transaction.</param>
+        /// <param name="AllList">All transactions.</param>
         /// <param name="Deposits">Only deposits.</param>
         /// <param name="Withdrawals">Only withdrawals</param>
         /// <returns></returns>
@@ -1016,7 +1013,7 @@ namespace DataAccess
         /// <summary>
         /// Delete Bills.
         /// </summary>
-        /// <param name="Acct">Lisf of bills to delete.</param>
+        /// <param name="Acct">List of bills to delete.</param>
         /// <returns></returns>
         private ReturnCodes DeleteBills(Account Acct)
         {
@@ -1041,7 +1038,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// Update User (without changing ReferenceType anf LoginStatus).
+        /// Update User (without changing ReferenceType and LoginStatus).
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
@@ -1084,21 +1081,21 @@ namespace DataAccess
   
             if (!string.IsNullOrEmpty(AppConfig.AppConnectionURL))
             {
-                string inXml = string.Empty;
+                string outXml = string.Empty;
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                // The reply comes back in inXml through the ref argument.
-                ReturnCodes returnCode = dorleRiaService.SearchForUsers(ref inXml, input.SearchEmail, input.SearchFirstName, input.SearchLastName, AppConfig.SecureKey);
+                // The reply comes back in outXml through the ref argument.
+                ReturnCodes returnCode = dorleRiaService.SearchForUsers(ref outXml, input.SearchEmail, input.SearchFirstName, input.SearchLastName, AppConfig.SecureKey);
                 if (returnCode == ReturnCodes.Success)
                 {
-                    users.LoadSerialization(inXml);
+                    users.LoadSerialization(outXml);
                 }
 
                 // This runs even when the first call fails. In that case the list is empty at this
                 // point, and every user found here is added with UseApp set to false.
-                UserList unUserList = SearchAllUsers(input);
-                foreach (UserInfo info in unUserList)
+                UserList allUsers = SearchAllUsers(input);
+                foreach (UserInfo info in allUsers)
                 {
                     bool foundUserInUsedList = false;
 
@@ -1162,7 +1159,6 @@ namespace DataAccess
 
             if (!string.IsNullOrEmpty(AppConfig.AppConnectionURL))
             {
-                string inXML = string.Empty;
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
@@ -1425,7 +1421,6 @@ namespace DataAccess
 
         public string GetSoftwareVersion(SoftwareTypes software)
         {
-            ReturnCodes returnCode = ReturnCodes.DatabaseError;
             string returnValue = string.Empty;
 
             if (!string.IsNullOrEmpty(AppConfig.AppConnectionURL))
@@ -1433,7 +1428,7 @@ namespace DataAccess
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                returnCode = dorleRiaService.GetSoftwareVersion((int)software, ref returnValue, AppConfig.SecureKey);
+                dorleRiaService.GetSoftwareVersion((int)software, ref returnValue, AppConfig.SecureKey);
             }
 
             return returnValue;
@@ -1442,24 +1437,23 @@ namespace DataAccess
         /// <summary>
         /// Get Update.
         /// </summary>
-        /// <param name="Update">Thw update information.</param>
+        /// <param name="Update">The update information.</param>
         /// <param name="software">The software.</param>
         /// <returns></returns>
         public ReturnCodes GetUpdateInformation(ref UpdateInformation Update, SoftwareTypes software)
         {
             ReturnCodes returnCode = ReturnCodes.DatabaseError;
-            UpdateInformation update = new UpdateInformation();
-            string XmlInput = string.Empty;
+            string outXml = string.Empty;
 
             if (!string.IsNullOrEmpty(AppConfig.AppConnectionURL))
             {
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                returnCode = dorleRiaService.GetUpdateInformation((int)software, ref XmlInput, AppConfig.SecureKey);
-                if (returnCode == ReturnCodes.Success && !string.IsNullOrEmpty(XmlInput))
+                returnCode = dorleRiaService.GetUpdateInformation((int)software, ref outXml, AppConfig.SecureKey);
+                if (returnCode == ReturnCodes.Success && !string.IsNullOrEmpty(outXml))
                 {
-                    Update.LoadSerialization(XmlInput);
+                    Update.LoadSerialization(outXml);
                 }
             }
 
@@ -1487,7 +1481,7 @@ namespace DataAccess
         /// <summary>
         /// The XML is sent to the service without any parsing here.
         /// </summary>
-        public ReturnCodes UpdateUpdaterInformation(SoftwareTypes software, string inXmL)
+        public ReturnCodes UpdateUpdaterInformation(SoftwareTypes software, string inXml)
         {
             ReturnCodes returnCode = ReturnCodes.DatabaseError;
 
@@ -1496,7 +1490,7 @@ namespace DataAccess
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                returnCode = dorleRiaService.UpdateUpdaterInformation((int)software, inXmL, AppConfig.SecureKey);
+                returnCode = dorleRiaService.UpdateUpdaterInformation((int)software, inXml, AppConfig.SecureKey);
             }
 
             return returnCode;
@@ -1527,16 +1521,16 @@ namespace DataAccess
             return returnCode;
         }
 
-        public ReturnCodes SaveTempate(Template emailTempate, UserInfo user)
+        public ReturnCodes SaveTempate(Template emailTemplate, UserInfo user)
         {
             ReturnCodes returnCode = ReturnCodes.DatabaseError;
             
             if (!string.IsNullOrEmpty(AppConfig.AppConnectionURL))
             {
-                emailTempate.UserID = user.UserID;
+                emailTemplate.UserID = user.UserID;
 
                 EmailTemplateInput inputParam = new EmailTemplateInput();
-                inputParam.EmailTemplate = emailTempate;
+                inputParam.EmailTemplate = emailTemplate;
                 inputParam.SecureKey = AppConfig.SecureKey;
 
                 string inXML = inputParam.GetSerialization();
@@ -1550,7 +1544,7 @@ namespace DataAccess
                 {
                     EmailTemplateOuput output = new EmailTemplateOuput();
                     output.LoadSerialization(result);
-                    emailTempate.ID = output.TempateID;
+                    emailTemplate.ID = output.TempateID;
                 }
             }
 
@@ -1762,7 +1756,7 @@ namespace DataAccess
                 Service1 dorleRiaService = new Service1();
                 dorleRiaService.Url = AppConfig.AppConnectionURL;
 
-                ReturnCodes returnCode = dorleRiaService.GetEncryptKey(AppConfig.SecureKey, ref key);
+                dorleRiaService.GetEncryptKey(AppConfig.SecureKey, ref key);
             }
 
             return key;
