@@ -56,9 +56,9 @@ namespace CommonUI
                 if (OnlineUser.UserType != UserType.NOT_REGISTERED_USER || this.AppObject.Users.UserType != UserType.NOT_REGISTERED_USER)
                 {
                     // Activation
-                    int OlUserID = OnlineUser.UserType != (UserType.NOT_REGISTERED_USER) ? OnlineUser.UserID : AppObject.Users.UserID ;
+                    int ActivationUserID = OnlineUser.UserType != (UserType.NOT_REGISTERED_USER) ? OnlineUser.UserID : AppObject.Users.UserID ;
                     if (!AppObject.RemoteDataAccess.ActivateSoftware(0, (int)this.AppObject.SoftwareType,
-                        this.AppObject.MajorVersion, this.tbxActivationCode.Text, OlUserID, false))
+                        this.AppObject.MajorVersion, this.tbxActivationCode.Text, ActivationUserID, false))
                     {
                         MessageBox.Show("There is a problem activate the software, please double check your activation code and try again.",
                                     "Activation", MessageBoxButtons.OK, MessageBoxIcon.Error);

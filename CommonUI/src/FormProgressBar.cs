@@ -29,10 +29,10 @@ namespace CommonUI
         /// reads m_Accounts and m_Software straight away. IsSync only changes the window title; the
         /// download steps are the same either way.
         /// </summary>
-        public void Initialize(Icon icon, Accounts account, bool IsSync, SoftwareTypes software)
+        public void Initialize(Icon icon, Accounts accounts, bool IsSync, SoftwareTypes software)
         {
             this.Icon = icon;
-            this.m_Accounts = account;
+            this.m_Accounts = accounts;
             this.m_Software = software;
 
             if (IsSync)
@@ -152,14 +152,14 @@ namespace CommonUI
                         if (m_Software == SoftwareTypes.Finance || m_Software == SoftwareTypes.All)
                         {
                             SetUIText("Budgets data...");
-                            AccountList budgetType;
+                            AccountList budgets;
 
                             if (m_Accounts.Budgets.Count > 0)
                             {
-                                budgetType = m_Accounts.AppObject.RemoteDataAccess.GetAccountData(AccountTypes.Budgets, m_Accounts.AppObject.Users,
+                                budgets = m_Accounts.AppObject.RemoteDataAccess.GetAccountData(AccountTypes.Budgets, m_Accounts.AppObject.Users,
                                                 AccountMode.Normal, DateTime.Now.Year);
 
-                                m_Accounts.Budgets.AddRange(budgetType);
+                                m_Accounts.Budgets.AddRange(budgets);
                             }
                             else
                             {
@@ -171,14 +171,14 @@ namespace CommonUI
                         if (m_Software == SoftwareTypes.Finance || m_Software == SoftwareTypes.All)
                         {
                             SetUIText("Bills data...");
-                            AccountList billsType;
+                            AccountList bills;
 
                             if (m_Accounts.Bills.Count > 0)
                             {
-                                billsType = m_Accounts.AppObject.RemoteDataAccess.GetAccountData(AccountTypes.Bills, m_Accounts.AppObject.Users,
+                                bills = m_Accounts.AppObject.RemoteDataAccess.GetAccountData(AccountTypes.Bills, m_Accounts.AppObject.Users,
                                                 AccountMode.Normal, DateTime.Now.Year);
 
-                                m_Accounts.Bills.AddRange(billsType);
+                                m_Accounts.Bills.AddRange(bills);
                             }
                             else
                             {
@@ -212,15 +212,15 @@ namespace CommonUI
                         if (m_Software == SoftwareTypes.Finance || m_Software == SoftwareTypes.All)
                         {
                             SetUIText("Website data...");
-                            WebSites webSite;
+                            WebSites webSites;
 
                             if (m_Accounts.Websites.Count > 0)
                             {
                                 // Websites are fetched by user ID alone rather than by account
                                 // type and year. They are added with AddList instead of AddRange.
-                                webSite = m_Accounts.AppObject.RemoteDataAccess.GetWebSite(m_Accounts.AppObject.Users.UserID);
+                                webSites = m_Accounts.AppObject.RemoteDataAccess.GetWebSite(m_Accounts.AppObject.Users.UserID);
 
-                                m_Accounts.Websites.AddList(webSite);
+                                m_Accounts.Websites.AddList(webSites);
                             }
                             else
                             {

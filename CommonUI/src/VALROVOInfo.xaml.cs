@@ -13,8 +13,8 @@ namespace CommonUI
             // Must run first, because the named grids are only assigned here.
             InitializeComponent();
 
-            AndroidInfo anroid = new AndroidInfo();
-            this.ContainerAndroid.Children.Add(anroid);
+            AndroidInfo android = new AndroidInfo();
+            this.ContainerAndroid.Children.Add(android);
 
             // Any other software value adds no product section, so the second grid row stays
             // empty.

@@ -26,7 +26,7 @@ namespace CommonUI
                 // Read only when the control loads, so set it before showing. It switches the
                 // whole hosting window to software drawing, not just this control.
                 if (ForceSoftwareMode){             
-                    PresentationSource source = PresentationSource.FromVisual((Visual)this) as PresentationSource;
+                    PresentationSource source = PresentationSource.FromVisual(this);
                     HwndTarget target = source.CompositionTarget as HwndTarget;
                     if(target!=null)
                         target.RenderMode = RenderMode.SoftwareOnly;
