@@ -24,7 +24,7 @@ namespace BookAccounts
         /// Each navigation handler only sets m_CurrentView and calls LoadNewView, which builds,
         /// shows, colours and formats the view.
         /// </summary>
-        private void ToolStripCashflow_Click(object sender, EventArgs e)
+        private void ToolStripOverview_Click(object sender, EventArgs e)
         {
             m_CurrentView = AccountTypes.Overview;
             LoadNewView();
@@ -370,8 +370,7 @@ namespace BookAccounts
         private int CalculateRemainingDay(DateTime dueDate)
         {
             TimeSpan ts = dueDate.Subtract(DateTime.Now.Date);
-            int DayRemaining = ts.Days;
-            return DayRemaining;
+            return ts.Days;
         }
 
         private void ToolStripBill_Click(object sender, EventArgs e)
@@ -388,7 +387,7 @@ namespace BookAccounts
         private void backgroundWorker1_DoWork(object sender,
             System.ComponentModel.DoWorkEventArgs e)
         {
-            int worker = (int)e.Argument;
+            int delay = (int)e.Argument;
             // Without a network nothing is saved, and the run is marked cancelled, so
             // RunWorkerCompleted drops what waited on the save.
             if (NetworkStatus.IsAvailable)
@@ -453,7 +452,7 @@ namespace BookAccounts
                     backgroundWorker1.ReportProgress(i * 10);
                     // The pause comes from the RunWorkerAsync argument, 100 ms in every caller
                     // here.
-                    System.Threading.Thread.Sleep(worker);
+                    System.Threading.Thread.Sleep(delay);
                 }
             }
             else
@@ -740,8 +739,8 @@ namespace BookAccounts
 
         private void launchAboutForm()
         {
-            AboutBookAccounts employer = new AboutBookAccounts();
-            employer.ShowDialog(this);
+            AboutBookAccounts oForm = new AboutBookAccounts();
+            oForm.ShowDialog(this);
         }
 
         private void toolStripButtonShop_Click(object sender, EventArgs e)

@@ -39,7 +39,7 @@ namespace BookAccounts
                 m_CurrencyFormat = "N2";
             }
 
-            SetLoginUserLable();
+            SetLoginUserLabel();
             DisabledAndEnableMenuButton();
 
             // Guests and an unset user (UserID -1) have nothing to download.
@@ -69,7 +69,7 @@ namespace BookAccounts
             Version oVersion = new Version(Application.ProductVersion);
             m_Accounts.AppObject.MajorVersion = oVersion.Major;
             m_Accounts.AppObject.IsFree = true;
-            SetLoginUserLable();
+            SetLoginUserLabel();
             m_CurrentView = AccountTypes.Login;
             LoadNewView();
         }
@@ -77,7 +77,7 @@ namespace BookAccounts
         /// <summary>
         /// The Logout button doubles as Login for guests.
         /// </summary>
-        private void SetLoginUserLable()
+        private void SetLoginUserLabel()
         {
             if (m_Accounts.AppObject.Users.UserType == UserType.Guest)
             {
@@ -99,9 +99,9 @@ namespace BookAccounts
         /// </summary>
         private void DownloadUserData(bool IsSync)
         {
-            FormProgressBar oform = new FormProgressBar();
-            oform.Initialize(Icon, m_Accounts, IsSync, SoftwareTypes.BookAccounts);
-            oform.ShowDialog();
+            FormProgressBar oForm = new FormProgressBar();
+            oForm.Initialize(Icon, m_Accounts, IsSync, SoftwareTypes.BookAccounts);
+            oForm.ShowDialog();
         }
 
         /// <summary>

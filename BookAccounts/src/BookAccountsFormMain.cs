@@ -426,7 +426,7 @@ namespace BookAccounts
             this.toolStripButtonOverview.Text = "   Overview   ";
             this.toolStripButtonOverview.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.toolStripButtonOverview.ToolTipText = "Overview";
-            this.toolStripButtonOverview.Click += new System.EventHandler(this.ToolStripCashflow_Click);
+            this.toolStripButtonOverview.Click += new System.EventHandler(this.ToolStripOverview_Click);
             // 
             // toolStripButtonChecking
             // 
