@@ -55,12 +55,12 @@ namespace BookAccounts
             int posx = tabControl1.GetTabRect(tabControl1.SelectedIndex).Left - 1;
             int posy = tabControl1.GetTabRect(tabControl1.SelectedIndex).Top;
             int width = tabControl1.GetTabRect(tabControl1.SelectedIndex).Width;
-            int heigth = tabControl1.GetTabRect(tabControl1.SelectedIndex).Height;
+            int height = tabControl1.GetTabRect(tabControl1.SelectedIndex).Height;
 
             if (!tbxRename.Visible)
             {
                 tbxRename.Location = new Point(posx, posy);
-                tbxRename.Size = new Size(width, heigth);
+                tbxRename.Size = new Size(width, height);
                 tbxRename.Visible = true;
                 tbxRename.Text = tabControl1.TabPages[tabControl1.SelectedIndex].Text;
  
@@ -75,7 +75,7 @@ namespace BookAccounts
         /// EditOption is set on the page's data object before the tab is removed so the delete or
         /// deactivate is recorded. Tabs without that control cannot be removed.
         /// </summary>
-        public bool DeleteOrDeactivateAccount(TabControl TabControl1,ref bool IsAccountDelete,AccountTypes formAccontType,EditOption editOption)
+        public bool DeleteOrDeactivateAccount(TabControl TabControl1,ref bool IsAccountDelete,AccountTypes formAccountType,EditOption editOption)
         {
             DialogResult dr =DialogResult.None;
 
@@ -91,7 +91,7 @@ namespace BookAccounts
               
                 if (mypage.Controls.ContainsKey("NewTabControl"))
                 {
-                    if (formAccontType == AccountTypes.Cheque || formAccontType == AccountTypes.Saving)
+                    if (formAccountType == AccountTypes.Cheque || formAccountType == AccountTypes.Saving)
                     {
                         UserControlAccount uc = (UserControlAccount)mypage.Controls["NewTabControl"];
                         uc.m_Accounts.EditOption = editOption;
@@ -101,25 +101,25 @@ namespace BookAccounts
                             uc.m_Accounts.Mode = AccountMode.Inactive;
                     }
                         
-                    else if (formAccontType == AccountTypes.CreditCard)
+                    else if (formAccountType == AccountTypes.CreditCard)
                     {
                         CreditCardUserControl uc = (CreditCardUserControl)mypage.Controls["NewTabControl"];
                         uc.m_Accounts.EditOption = editOption;
                         if(editOption != EditOption.Delete)
                             uc.m_Accounts.Mode = AccountMode.Inactive;
                     }
-                    else if (formAccontType == AccountTypes.Budget)
+                    else if (formAccountType == AccountTypes.Budget)
                     {
                         UserControlBudget uc = (UserControlBudget)mypage.Controls["NewTabControl"];
                         uc.m_Accounts.EditOption = editOption;
                     }
-                    else if (formAccontType == AccountTypes.PaymentDue)
+                    else if (formAccountType == AccountTypes.PaymentDue)
                     {
                         UserControlBills uc = (UserControlBills)mypage.Controls["NewTabControl"];
                         uc.m_Accounts.EditOption = editOption;
                     
                     }
-                    else if (formAccontType == AccountTypes.Website)
+                    else if (formAccountType == AccountTypes.Website)
                     {
                         WebSiteUserControl uc = (WebSiteUserControl)mypage.Controls["NewTabControl"];
                         uc.m_Website.EditOption = editOption;
@@ -134,7 +134,7 @@ namespace BookAccounts
                 }
                 else
                 {
-                    if (formAccontType == AccountTypes.Website)
+                    if (formAccountType == AccountTypes.Website)
                     {
                         MessageBox.Show(TabControl1.TabPages[TabControl1.SelectedIndex].Text + " is a required tab, you are not allow to delete it.", "Delete", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -162,7 +162,7 @@ namespace BookAccounts
             }
         }
 
-        public void AddCategoryToComoBox(ComboBox cb, MyCategoires oList)
+        public void AddCategoryToComboBox(ComboBox cb, MyCategoires oList)
         {
             cb.Items.Clear();
 
@@ -178,7 +178,7 @@ namespace BookAccounts
            
         }
 
-        public void AddDescriptionToComoBox(ComboBox cb, MyCategoires oList)
+        public void AddDescriptionToComboBox(ComboBox cb, MyCategoires oList)
         {
             cb.Items.Clear();
             foreach (MyCategory cat in oList)
@@ -196,18 +196,18 @@ namespace BookAccounts
         /// Any exception here is swallowed, so a grid without a combo column there is left
         /// unchanged.
         /// </summary>
-        public void AddItemToDatagridComobox(DataGridView DataView, TransactionDetailList aList, BudgetList oBudgets, MyCategoires oList)
+        public void AddItemToDataGridComboBox(DataGridView dgView, TransactionDetailList aList, BudgetList oBudgets, MyCategoires oList)
         {
             try
             {
-                //if DataView.Name="dgBudget", add to column(0), otherwise add to column(3)
+                //if dgView.Name="dgBudget", add to column(0), otherwise add to column(3)
                
                 DataGridViewComboBoxColumn dgComboColumn = new DataGridViewComboBoxColumn();
 
-                if (DataView.Name != "dgBudget")   //if DataView.Name="dgBudget", add to column(0), otherwise add to column(3)
-                    dgComboColumn = (DataGridViewComboBoxColumn)DataView.Columns[3];
+                if (dgView.Name != "dgBudget")   //if dgView.Name="dgBudget", add to column(0), otherwise add to column(3)
+                    dgComboColumn = (DataGridViewComboBoxColumn)dgView.Columns[3];
                 else
-                    dgComboColumn = (DataGridViewComboBoxColumn)DataView.Columns[0]; 
+                    dgComboColumn = (DataGridViewComboBoxColumn)dgView.Columns[0]; 
 
                 int i=0;
                 foreach (MyCategory category in oList)
@@ -252,7 +252,7 @@ namespace BookAccounts
 
 
 
-        public void ReAddDeposittAndWithdrawalList(Account Acct)
+        public void ReAddDepositAndWithdrawalList(Account Acct)
         {
             Acct.DepositList = new TransactionDetailList();
             Acct.WithdrawalList = new TransactionDetailList();
@@ -307,7 +307,7 @@ namespace BookAccounts
         /// Returns None for an empty grid, AllCheck or AllUnCheck when every row agrees, and Some
         /// once a row differs from the first. For example, ticks true, true, false give Some.
         /// </summary>
-        CheckBoxType IsDataGridViewCheckBoxType(DataGridView dgView,string columnName)
+        CheckBoxType GetDataGridViewCheckBoxType(DataGridView dgView,string columnName)
         {
             //this function will check if all check are checked or not
             
@@ -340,7 +340,7 @@ namespace BookAccounts
         public void ResetCheckBox(CheckBox UnCheckAll, CheckBox CheckAll, string column, DataGridView dg)
         {
            
-            CheckBoxType cType = IsDataGridViewCheckBoxType(dg, column);
+            CheckBoxType cType = GetDataGridViewCheckBoxType(dg, column);
 
             if (cType == CheckBoxType.Some)
             {
@@ -370,11 +370,11 @@ namespace BookAccounts
 
 
         /// <summary>
-        /// The picker is laid over the cell and sized to it, using colomnIndex for the width. It is
+        /// The picker is laid over the cell and sized to it, using columnIndex for the width. It is
         /// shown only while the grid has focus on a DateTime column. An empty (DBNull) cell starts
         /// at today's date.
         /// </summary>
-        public void AdddateTimePickerToDataGridViewCellBeginEdit(DataGridViewCellCancelEventArgs e,DataGridView dg,DateTimePicker dt,int colomnIndex)
+        public void AddDateTimePickerToDataGridViewCellBeginEdit(DataGridViewCellCancelEventArgs e,DataGridView dg,DateTimePicker dt,int columnIndex)
         {
             //It appears when user want to change the transaction's date
             try
@@ -382,7 +382,7 @@ namespace BookAccounts
                 if (dg.Focused && dg.Columns[dg.CurrentCell.ColumnIndex].ValueType == typeof(DateTime))
                 {
                     dt.Location = dg.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Location;
-                    dt.Width = dg.Columns[colomnIndex].Width;
+                    dt.Width = dg.Columns[columnIndex].Width;
                     dt.Height = dg.Rows[dg.CurrentCell.RowIndex].Height;
                     dt.Visible = true;
                     if (dg.CurrentCell.Value != DBNull.Value)
@@ -392,7 +392,7 @@ namespace BookAccounts
 
                     else
                     {
-                        dt.Value = Convert.ToDateTime(DateTime.Today);
+                        dt.Value = DateTime.Today;
                     }
                 }
 
@@ -418,7 +418,7 @@ namespace BookAccounts
                 // The time part is dropped, so the cell keeps only the chosen date.
                 if (dg.Focused && dg.CurrentCell.ColumnIndex == columnIndex)
                 {
-                    dg.CurrentCell.Value = Convert.ToDateTime(dt.Value.Date);
+                    dg.CurrentCell.Value = dt.Value.Date;
                 }
                 else
                 {
@@ -440,7 +440,7 @@ namespace BookAccounts
         /// AllRecordList in single mode, or DepositList or WithdrawalList in split mode. A mismatch
         /// deletes the wrong record.
         /// </summary>
-        public void DeleteDataGridRow(DataGridView dgView, Account Accts, bool IsSingle, bool IsDeposit,ref  List<Guid> DeleteTransactionID)
+        public void DeleteDataGridRow(DataGridView dgView, Account Acct, bool IsSingle, bool IsDeposit,ref  List<Guid> DeleteTransactionIDs)
         {
             if (dgView.SelectedRows.Count > 0)
             {
@@ -463,27 +463,27 @@ namespace BookAccounts
                     // mode it is the other way round.
                     if (IsSingle)
                     {
-                        gID = (Guid)Accts.AllRecordList[i].ID;
+                        gID = Acct.AllRecordList[i].ID;
 
-                        //It still need to remove record in deposit and withdrawal list in order to calcualte the total
-                        if (Accts.AllRecordList[i].Amount >= 0)
+                        //It still need to remove record in deposit and withdrawal list in order to calculate the total
+                        if (Acct.AllRecordList[i].Amount >= 0)
                         {
-                            Accts.DepositList.Remove(gID);
-                            Accts.DeleteRecordIDs.Add(gID);
+                            Acct.DepositList.Remove(gID);
+                            Acct.DeleteRecordIDs.Add(gID);
                             
                         }
-                        else if (Accts.AllRecordList[i].Amount < 0)
+                        else if (Acct.AllRecordList[i].Amount < 0)
                         {
-                            Accts.WithdrawalList.Remove(gID);
-                            Accts.DeleteRecordIDs.Add(gID);
+                            Acct.WithdrawalList.Remove(gID);
+                            Acct.DeleteRecordIDs.Add(gID);
                         }
 
                        // Transfer and credit card payment IDs are collected so
                        // DeleteTransferCreditCardPaymentData can remove the same ID from the other
                        // accounts. The category match ignores case.
-                       if (Accts.AllRecordList[i].Category.ToLower() == "transfer" || Accts.AllRecordList[i].Category.ToLower() == "credit card payment")
+                       if (Acct.AllRecordList[i].Category.ToLower() == "transfer" || Acct.AllRecordList[i].Category.ToLower() == "credit card payment")
                        {
-                           DeleteTransactionID.Add(gID);
+                           DeleteTransactionIDs.Add(gID);
                        }
                       
                     }
@@ -491,29 +491,29 @@ namespace BookAccounts
                     {
                         if (dgView.Name == "dgDeposit" || dgView.Name == "dgPurchase" || (dgView.Name == "dgViewLarge" && IsDeposit))
                         {
-                            gID = (Guid)Accts.DepositList[i].ID;
+                            gID = Acct.DepositList[i].ID;
                            
-                            Accts.AllRecordList.Remove(gID);
-                            Accts.DeleteRecordIDs.Add(gID);
+                            Acct.AllRecordList.Remove(gID);
+                            Acct.DeleteRecordIDs.Add(gID);
 
                           
-                            if (Accts.DepositList[i].Category.ToLower() == "transfer" || Accts.DepositList[i].Category.ToLower() == "credit card payment")
+                            if (Acct.DepositList[i].Category.ToLower() == "transfer" || Acct.DepositList[i].Category.ToLower() == "credit card payment")
                             {
-                                DeleteTransactionID.Add(gID);
+                                DeleteTransactionIDs.Add(gID);
                             }
                         }
 
                         else if (dgView.Name == "dgWithdrawal" || dgView.Name == "dgPayment" || (dgView.Name == "dgViewLarge" && !IsDeposit))
                         {
 
-                            gID = (Guid)Accts.WithdrawalList[i].ID;
+                            gID = Acct.WithdrawalList[i].ID;
                             
-                            Accts.AllRecordList.Remove(gID);
-                            Accts.DeleteRecordIDs.Add(gID);
+                            Acct.AllRecordList.Remove(gID);
+                            Acct.DeleteRecordIDs.Add(gID);
 
-                            if (Accts.WithdrawalList[i].Category.ToLower() == "transfer" || Accts.WithdrawalList[i].Category.ToLower() == "credit card payment")
+                            if (Acct.WithdrawalList[i].Category.ToLower() == "transfer" || Acct.WithdrawalList[i].Category.ToLower() == "credit card payment")
                             {
-                                DeleteTransactionID.Add(gID);
+                                DeleteTransactionIDs.Add(gID);
                             }
                         }
 
@@ -538,27 +538,20 @@ namespace BookAccounts
         }
 
 
-        public void DeleteTransferCreditCardPaymentData(AccountList Acct1,AccountList Acct2, List<Guid> gDeleleteTransactionID)
+        public void DeleteTransferCreditCardPaymentData(AccountList Acct1,AccountList Acct2, List<Guid> gDeleteTransactionIDs)
         {
-            Guid gTransactionID;
-            Account ObjAccount;
-
             // Every ID is removed from all three lists of every account in both collections, so
             // any account that holds a record with that ID loses it, not just the account the row
             // was deleted from.
             if (Acct1.Count > 0)
             {
-                foreach (Guid gID in gDeleleteTransactionID)
+                foreach (Guid gID in gDeleteTransactionIDs)
                 {
-                    gTransactionID = gID;
-
                     foreach (Account Acct in Acct1)
                     {
-                        ObjAccount = Acct;
-
-                        ObjAccount.AllRecordList.Remove(gTransactionID);
-                        ObjAccount.DepositList.Remove(gTransactionID);
-                        ObjAccount.WithdrawalList.Remove(gTransactionID);
+                        Acct.AllRecordList.Remove(gID);
+                        Acct.DepositList.Remove(gID);
+                        Acct.WithdrawalList.Remove(gID);
                     }
                 }
             }
@@ -566,17 +559,13 @@ namespace BookAccounts
 
             if (Acct2.Count > 0)
             {
-                foreach (Guid gID in gDeleleteTransactionID)
+                foreach (Guid gID in gDeleteTransactionIDs)
                 {
-                    gTransactionID = gID;
-
                     foreach (Account Acct in Acct2)
                     {
-                        ObjAccount = Acct;
-
-                        ObjAccount.AllRecordList.Remove(gTransactionID);
-                        ObjAccount.DepositList.Remove(gTransactionID);
-                        ObjAccount.WithdrawalList.Remove(gTransactionID);
+                        Acct.AllRecordList.Remove(gID);
+                        Acct.DepositList.Remove(gID);
+                        Acct.WithdrawalList.Remove(gID);
                     }
                 }
             }

@@ -24,7 +24,7 @@ namespace BookAccounts
         private AccountList m_oCreditCard;
         private Icon m_Icon = null;
         private string m_CurrencyFormat = null;
-        private List<string> m_Cateogries;
+        private List<string> m_Categories;
         private decimal m_totalSpending;
 
         public UserCategoriesSpending()
@@ -110,14 +110,14 @@ namespace BookAccounts
         private void SetCategorySpendingChartData(TransactionDetailList aList)
         {
             int i = -1;
-            m_Cateogries = new List<string>();
+            m_Categories = new List<string>();
             foreach (TransactionDetails td in aList)
             {
                 // Same exclusions as ResetCategorySpending, so the chart shows the same categories
                 // as the grid.
                 if (td.Category != "Transfer" && td.Category != "Credit Card Payment")
                 {
-                    m_Cateogries.Add(td.Category);
+                    m_Categories.Add(td.Category);
                     i++;
                     CategoryChart.Series[0].Points.AddXY(0, td.Amount);
                     if (cbChartType.SelectedIndex == 0)
@@ -234,19 +234,19 @@ namespace BookAccounts
         }
 
         /// <summary>
-        /// Folds each spending entry of CategorySpendingList into NewSpendingList, keeping one row
+        /// Folds each spending entry of TransactionList into NewSpendingList, keeping one row
         /// per category, summed as a positive amount. Transfers and card payments are skipped.
         /// Existing rows are added to, not replaced, which lets several lists and accounts
         /// accumulate into one result.
         /// </summary>
-        private void ResetCategorySpending(TransactionDetailList NewSpendingList, TransactionDetailList CategorySpendingList, AccountTypes ACTType)
+        private void ResetCategorySpending(TransactionDetailList NewSpendingList, TransactionDetailList TransactionList, AccountTypes accountType)
         {
             int Index;
-            foreach (TransactionDetails tempTransactionDetails in CategorySpendingList)
+            foreach (TransactionDetails tempTransactionDetails in TransactionList)
             {
                 if (tempTransactionDetails.Category != "Transfer" && tempTransactionDetails.Category != "Credit Card Payment")
                 {
-                    if (ACTType != AccountTypes.CreditCard)
+                    if (accountType != AccountTypes.CreditCard)
                     {
                         if (tempTransactionDetails.Amount < 0)
                         {
@@ -311,7 +311,7 @@ namespace BookAccounts
             SetCategorySpendingChartType();
         }
 
-        public void ResetCurrecy(string currencyFormat)
+        public void ResetCurrency(string currencyFormat)
         {
             m_CurrencyFormat = currencyFormat;
             // With the overview Initialize, AppObject becomes the passed object, so a null there
@@ -344,10 +344,10 @@ namespace BookAccounts
 
             else
                 reportViewer.reportViewer1.LocalReport.ReportEmbeddedResource = "BookAccounts.Reports.PieSpendingCategory.rdlc";
-            string Name = m_Accounts.AccountName;
-            if (m_IsOverView) Name = "Overview";
+            string accountName = m_Accounts.AccountName;
+            if (m_IsOverView) accountName = "Overview";
             // Overview reports use the title "Overview" instead of an account name.
-            Microsoft.Reporting.WinForms.ReportParameter p1 = new Microsoft.Reporting.WinForms.ReportParameter("AccountName", "Spending Category - " + Name.ToString());
+            Microsoft.Reporting.WinForms.ReportParameter p1 = new Microsoft.Reporting.WinForms.ReportParameter("AccountName", "Spending Category - " + accountName.ToString());
             Microsoft.Reporting.WinForms.ReportParameter p2 = new Microsoft.Reporting.WinForms.ReportParameter("Currency", CurrencyFlag.ToString());
             reportViewer.reportViewer1.LocalReport.SetParameters(new Microsoft.Reporting.WinForms.ReportParameter[] { p1, p2 });
             if (cbCategoryView.SelectedIndex == 0)
@@ -364,10 +364,10 @@ namespace BookAccounts
             // same point.
             if (res.ChartElementType == ChartElementType.DataPoint || ((cbChartType.SelectedIndex == 1) && res.ChartElementType == ChartElementType.LegendItem))
             {
-                // m_Cateogries is filled in SetCategorySpendingChartData in the same order as the
+                // m_Categories is filled in SetCategorySpendingChartData in the same order as the
                 // chart points, skipping the same categories, so a point's index is also its
                 // category's index. Any filter added to one loop must be added to the other.
-                string category = m_Cateogries[res.PointIndex];
+                string category = m_Categories[res.PointIndex];
                 TransactionDetailList trans = new TransactionDetailList();
                 if (m_IsOverView)
                 {
@@ -382,10 +382,10 @@ namespace BookAccounts
 
                 // The WPF window is modal, owned by the hosting form, and disposed after it
                 // closes.
-                using (BookAccounts.WPF.TransactionDetialsWindow td = new BookAccounts.WPF.TransactionDetialsWindow(m_Icon, trans, m_CurrencyFormat, m_IsOverView, m_IsOverView))
+                using (BookAccounts.WPF.TransactionDetialsWindow detailsWindow = new BookAccounts.WPF.TransactionDetialsWindow(m_Icon, trans, m_CurrencyFormat, m_IsOverView, m_IsOverView))
                 {
-                    UIHelper.SetWPFWindowWithWinFormsParentWindow(td, this.ParentForm);
-                    td.ShowDialog();
+                    UIHelper.SetWPFWindowWithWinFormsParentWindow(detailsWindow, this.ParentForm);
+                    detailsWindow.ShowDialog();
                 }
             }
         }
@@ -402,25 +402,25 @@ namespace BookAccounts
         /// The source records are never changed, only their copies are tagged with the account name
         /// and type.
         /// </summary>
-        private void GetSingleAccountCategorySpending(Account accounts, TransactionDetailList transactionList, AccountTypes accountType, string category)
+        private void GetSingleAccountCategorySpending(Account account, TransactionDetailList transactionList, AccountTypes accountType, string category)
         {
 
             // AllRecordList is scanned for every view. HistoryDetailList is added only in
             // "Beginning To Now".
-            foreach (TransactionDetails td in accounts.AllRecordList)
+            foreach (TransactionDetails td in account.AllRecordList)
             {
                 TransactionDetails newTD = new TransactionDetails();
                 if (accountType != AccountTypes.CreditCard && td.Amount < 0 && td.Category == category)
                 {
                     td.Copy(newTD);
-                    newTD.AccountName = accounts.AccountName;
+                    newTD.AccountName = account.AccountName;
                     newTD.AccountType = accountType;
                     transactionList.Add(newTD);
                 }
                 else if (accountType == AccountTypes.CreditCard && td.Amount > 0 && td.Category == category)
                 {
                     td.Copy(newTD);
-                    newTD.AccountName = accounts.AccountName;
+                    newTD.AccountName = account.AccountName;
                     newTD.AccountType = accountType;
                     // Card charges are negated so that, in the details window, they carry the same
                     // negative sign as bank withdrawals.
@@ -431,20 +431,20 @@ namespace BookAccounts
 
             if (cbCategoryView.SelectedIndex == 1)
             {
-                foreach (TransactionDetails td in accounts.HistoryDetailList)
+                foreach (TransactionDetails td in account.HistoryDetailList)
                 {
                     TransactionDetails newTD = new TransactionDetails();
                     if (accountType != AccountTypes.CreditCard && td.Amount < 0 && td.Category == category)
                     {
                         td.Copy(newTD);
-                        newTD.AccountName = accounts.AccountName;
+                        newTD.AccountName = account.AccountName;
                         newTD.AccountType = accountType;
                         transactionList.Add(newTD);
                     }
                     else if (accountType == AccountTypes.CreditCard && td.Amount > 0 && td.Category == category)
                     {
                         td.Copy(newTD);
-                        newTD.AccountName = accounts.AccountName;
+                        newTD.AccountName = account.AccountName;
                         newTD.AccountType = accountType;
                         newTD.Amount = newTD.Amount * -1;
                         transactionList.Add(newTD);

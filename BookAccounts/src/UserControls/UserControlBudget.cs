@@ -41,7 +41,7 @@ namespace BookAccounts.UserControls
         {
             m_Icon = icon;
             m_Accounts = account;
-            SharedFunction.AddItemToDatagridComobox(dgBudget, null, account.Budgets, appObject.AvailableUserCategory);
+            SharedFunction.AddItemToDataGridComboBox(dgBudget, null, account.Budgets, appObject.AvailableUserCategory);
             bsBudget.DataSource = account.Budgets;
             foreach (AccountList list in new AccountList[] { checking, savings, credit })
             {

@@ -68,7 +68,7 @@ namespace BookAccounts.UserControls
 
             if (m_Spending != null)
             {
-                m_Spending.ResetCurrecy(currencyFormat);
+                m_Spending.ResetCurrency(currencyFormat);
                 m_Spending.ShowAll();
             }
         }

@@ -84,7 +84,7 @@ namespace BookAccounts.UserControls
 
             ShowTotals();
             if (m_Spending != null)
-                m_Spending.ResetCurrecy(currencyFormat);
+                m_Spending.ResetCurrency(currencyFormat);
         }
 
         /// <summary>
@@ -142,8 +142,8 @@ namespace BookAccounts.UserControls
         /// </summary>
         private void FillLists()
         {
-            SharedFunction.AddCategoryToComoBox(cbCategory, m_AppObject.AvailableUserCategory);
-            SharedFunction.AddDescriptionToComoBox(cbDescription, m_AppObject.AvailableUserDescription);
+            SharedFunction.AddCategoryToComboBox(cbCategory, m_AppObject.AvailableUserCategory);
+            SharedFunction.AddDescriptionToComboBox(cbDescription, m_AppObject.AvailableUserDescription);
             cbAccount.Items.Clear();
             foreach (AccountList list in m_Lists)
             {
@@ -431,7 +431,7 @@ namespace BookAccounts.UserControls
         {
             DataGridView dg = (DataGridView)sender;
             dg.Controls.Add(dtPicker);
-            SharedFunction.AdddateTimePickerToDataGridViewCellBeginEdit(e, dg, dtPicker, DateColumn);
+            SharedFunction.AddDateTimePickerToDataGridViewCellBeginEdit(e, dg, dtPicker, DateColumn);
         }
 
         private void Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -456,7 +456,7 @@ namespace BookAccounts.UserControls
                 entry.EditOption = EditOption.Update;
             if (dg == dgViewLarge)
             {
-                SharedFunction.ReAddDeposittAndWithdrawalList(m_Accounts);
+                SharedFunction.ReAddDepositAndWithdrawalList(m_Accounts);
                 bsDeposit.DataSource = m_Accounts.DepositList;
                 bsWithdrawal.DataSource = m_Accounts.WithdrawalList;
                 ResetCheckBoxes();

@@ -19,32 +19,32 @@ namespace BookAccounts.WPF
 		private SharedFunctions SharedFunction = new SharedFunctions();
 		public bool Accept = false;
 
-		private ApplicationObject.ApplicationObject al;
+		private ApplicationObject.ApplicationObject m_AppObject;
 		private ApplicationObject.ApplicationObject AppObject
 		{
-			get { return al; }
-			set { al = value; }
+			get { return m_AppObject; }
+			set { m_AppObject = value; }
 		}
 
-		public PayBillWindows(System.Drawing.Icon icon, DateTime dtDate1, decimal amount, string currencyFormat, CommonLibrary.AccountList checking, CommonLibrary.AccountList savings, CommonLibrary.AccountList creditCard, string descripton, ApplicationObject.ApplicationObject appObject)
+		public PayBillWindows(System.Drawing.Icon icon, DateTime dueDate, decimal amount, string currencyFormat, CommonLibrary.AccountList checking, CommonLibrary.AccountList savings, CommonLibrary.AccountList creditCard, string description, ApplicationObject.ApplicationObject appObject)
 		{
 			InitializeComponent();
 
 			SetIconFromWinFormsIcon(icon);
 			
-			dtDate.SelectedDate = dtDate1.Date.Date;
+			dtDate.SelectedDate = dueDate.Date;
 			tbxAmount.Text = amount.ToString(currencyFormat);
 			m_CheckingAccounts = checking;
 			m_SavingAccounts = savings;
 			m_CreditCard = creditCard;
-			m_Description = descripton;
+			m_Description = description;
 			radCheckings.IsChecked = true;
 			AppObject = appObject;
 			// Always true here since the line above sets it; the checking accounts fill the
 			// account box first.
 			if (radCheckings.IsChecked == true)
 			{
-				AddAccountsToComobox(checking);
+				AddAccountsToComboBox(checking);
 			}
 
 			foreach (MyCategory oCategory in AppObject.AvailableUserCategory)
@@ -54,7 +54,7 @@ namespace BookAccounts.WPF
 			Accept = false;
 		}
 
-		private void AddAccountsToComobox(AccountList Accounts)
+		private void AddAccountsToComboBox(AccountList Accounts)
 		{
 			if (Accounts != null && Accounts.Count > 0)
 			{
@@ -96,10 +96,10 @@ namespace BookAccounts.WPF
 			if (!String.IsNullOrEmpty(tbxAmount.Text) && !String.IsNullOrEmpty(cbxAccount.Text))
 			{
 				NumberStyles oNumberStyle = NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands | NumberStyles.AllowCurrencySymbol;
-				decimal oVlaue = 0;
+				decimal oAmount = 0;
 				// Parses in the current culture, so a symbol and grouping like "$1,234.50" are
 				// accepted and yield 1234.50.
-				if (decimal.TryParse(tbxAmount.Text, oNumberStyle, CultureInfo.CurrentCulture, out oVlaue))
+				if (decimal.TryParse(tbxAmount.Text, oNumberStyle, CultureInfo.CurrentCulture, out oAmount))
 				{
 					DateTime dtPayment = DateTime.Now.Date;
                     if (dtDate.SelectedDate != null && dtDate.SelectedDate.HasValue)
@@ -108,8 +108,8 @@ namespace BookAccounts.WPF
                     // Checking and savings payments are stored as negative amounts; credit card
                     // payments keep the entered sign. A typed 25.00 becomes -25.00 unless Credit
                     // Card is selected.
-                    if (oVlaue > 0 && radCreditCard.IsChecked == false)
-                        oVlaue *= -1;
+                    if (oAmount > 0 && radCreditCard.IsChecked == false)
+                        oAmount *= -1;
 
                     string strCategoryName = cbxCategory.Text;
                     // A blank category is recorded as "Uncategorized" instead of an empty name.
@@ -120,9 +120,8 @@ namespace BookAccounts.WPF
                     // account selected this cast throws, since a non-empty combo text alone does
                     // not guarantee a selection.
                     Guid AccountId = ((KeyValuePair<System.Guid, String>)cbxAccount.SelectedItem).Key;
-                    Guid entryID = Guid.NewGuid();
 
-                    TransactionDetails oDataEntry = new TransactionDetails(entryID, dtPayment, strCategoryName, m_Description, tbxCheck.Text, 0, oVlaue, EditOption.Add);
+                    TransactionDetails oDataEntry = new TransactionDetails(Guid.NewGuid(), dtPayment, strCategoryName, m_Description, tbxCheck.Text, 0, oAmount, EditOption.Add);
 					if (radCheckings.IsChecked == true)
 					{
 						UpdateAccount(m_CheckingAccounts, AccountId, oDataEntry);
@@ -174,19 +173,19 @@ namespace BookAccounts.WPF
 
 		private void radCheckings_Click(object sender, RoutedEventArgs e)
 		{
-			AddAccountsToComobox(m_CheckingAccounts);
+			AddAccountsToComboBox(m_CheckingAccounts);
 			tbxCheck.IsEnabled = true;
 		}
 
 		private void radSavings_Click(object sender, RoutedEventArgs e)
 		{
-			AddAccountsToComobox(m_SavingAccounts);
+			AddAccountsToComboBox(m_SavingAccounts);
 			tbxCheck.IsEnabled = true;
 		}
 
 		private void radCreditCard_Click(object sender, RoutedEventArgs e)
 		{
-			AddAccountsToComobox(m_CreditCard);
+			AddAccountsToComboBox(m_CreditCard);
 			// Credit card payments carry no check number, so any typed value is cleared.
 			tbxCheck.IsEnabled = false;
 			tbxCheck.Text = String.Empty;

@@ -39,7 +39,7 @@ namespace BookAccounts.WPF
         /// </summary>
         private int m_iDisplayProgressIndex = 3;
         private List<TransactionDetails> m_Transactions;
-        private List<TransactionDetails> m_OreginalTransactions;
+        private List<TransactionDetails> m_OriginalTransactions;
         /// <summary>
         /// A search or filter asked for while the worker was running; RunWorkerCompleted runs it
         /// once the worker has stopped.
@@ -55,7 +55,7 @@ namespace BookAccounts.WPF
         #region "Common functions"
         public void InitializedControl(ApplicationObject.ApplicationObject appObject, System.Drawing.Icon icon, System.Windows.Forms.Form parentForm, string currency)
         {
-            m_OreginalTransactions = new List<TransactionDetails>();
+            m_OriginalTransactions = new List<TransactionDetails>();
             m_Transactions = new List<TransactionDetails>();
             m_icon = icon;
             m_AppObject = appObject;
@@ -122,7 +122,7 @@ namespace BookAccounts.WPF
                 // Newest receipts are shown first. The unfiltered restore below uses the same
                 // order.
                 m_Transactions = m_Transactions.OrderByDescending(x => x.CreateDate).ToList();
-                if (m_OreginalTransactions.Count < m_DefaultDisplayCount)
+                if (m_OriginalTransactions.Count < m_DefaultDisplayCount)
                 {
                     // For a short result, the step shrinks with the count. For example, 25
                     // transactions give 25 / 10 = 2, so progress is reported every third item.
@@ -148,13 +148,13 @@ namespace BookAccounts.WPF
         private void ConvertToRegularList(TransactionDetailList oList)
         {
             m_Transactions = new List<TransactionDetails>();
-            // Both lists hold the same items after a search. m_OreginalTransactions is the
+            // Both lists hold the same items after a search. m_OriginalTransactions is the
             // baseline that filtering restores from.
-            m_OreginalTransactions = new List<TransactionDetails>();
+            m_OriginalTransactions = new List<TransactionDetails>();
             foreach (TransactionDetails item in oList)
             {
                 m_Transactions.Add(item);
-                m_OreginalTransactions.Add(item);
+                m_OriginalTransactions.Add(item);
             }
         }
 
@@ -264,7 +264,7 @@ namespace BookAccounts.WPF
                 m_oWork.CancelAsync();
                 return;
             }
-            if (m_OreginalTransactions.Count > 0)
+            if (m_OriginalTransactions.Count > 0)
             {
                 progressBar1.Visibility = System.Windows.Visibility.Visible;
                 progressBar1.Value = 0;
@@ -281,10 +281,10 @@ namespace BookAccounts.WPF
                 else
                 {
                     // With empty filter text, the full search result is restored from
-                    // m_OreginalTransactions. The list is copied so that later filtering cannot
+                    // m_OriginalTransactions. The list is copied so that later filtering cannot
                     // change the stored originals.
                     m_Transactions = new List<TransactionDetails>();
-                    foreach (TransactionDetails item in m_OreginalTransactions)
+                    foreach (TransactionDetails item in m_OriginalTransactions)
                     {
                         m_Transactions.Add(item);
                     }

@@ -45,10 +45,10 @@ namespace BookAccounts.WPF
         /// Must run before ResetCurrency or any image event, since those read m_Transaction,
         /// m_Image and URL set here.
         /// </summary>
-        public void InitializedControl(TransactionDetails transactions, string imageURL,
+        public void InitializedControl(TransactionDetails transaction, string imageURL,
                                        System.Drawing.Icon icon, System.Windows.Forms.Form parentForm, string currency)
         {
-            m_Transaction = transactions;
+            m_Transaction = transaction;
             m_ParentForm = parentForm;
             m_icon = icon;
             m_CurrencyFormat = currency;
@@ -57,8 +57,8 @@ namespace BookAccounts.WPF
             // for the image view.
             imgReceipt.ToolTip = new Controls.ToolTip();
 
-            m_Transaction = transactions;
-            URL = imageURL + transactions.ImageName;
+            m_Transaction = transaction;
+            URL = imageURL + transaction.ImageName;
 
             // A null result leaves the thumbnail blank but the text fields are still filled.
             m_Image = GetImage(URL);
@@ -68,19 +68,19 @@ namespace BookAccounts.WPF
 
             }
 
-            lbCategory.Text = transactions.Category;
-            lbCategory.ToolTip = transactions.Category;
+            lbCategory.Text = transaction.Category;
+            lbCategory.ToolTip = transaction.Category;
 
-            lbDescription.Text = transactions.Description;
-            lbDescription.ToolTip = transactions.Description;
+            lbDescription.Text = transaction.Description;
+            lbDescription.ToolTip = transaction.Description;
 
             // Amount is formatted with the caller's format string, so the same string has to be
             // passed again through ResetCurrency.
-            lbPrice.Text = transactions.Amount.ToString(m_CurrencyFormat);
-            lbPrice.ToolTip = transactions.Amount.ToString(m_CurrencyFormat);
+            lbPrice.Text = transaction.Amount.ToString(m_CurrencyFormat);
+            lbPrice.ToolTip = transaction.Amount.ToString(m_CurrencyFormat);
 
-            lbDate.Text = transactions.CreateDate.ToShortDateString();
-            lbDate.ToolTip = transactions.CreateDate.ToShortDateString();
+            lbDate.Text = transaction.CreateDate.ToShortDateString();
+            lbDate.ToolTip = transaction.CreateDate.ToShortDateString();
 
         }
 
